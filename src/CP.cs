@@ -14,6 +14,15 @@ namespace VELRABEX.DevicePlugIn
 		protected LcaDataPoint m_dp;
 		protected bool m_save;
 
+		/// <summary>
+		/// Binds the property to its CP on the LonMark object and to the system's last error.
+		/// </summary>
+		protected CP( LcaSystem lca_system, LcaLonMarkObject lm_object, string cp_name )
+		{
+			m_dp = lm_object.ConfigProperties.ItemByProgrammaticName(cp_name);
+			m_err = lca_system.LastError;
+		}
+
 		public abstract void			Load( byte[] ba );
 		public abstract bool			Save();
 		public virtual byte[]	GetRowBytes()
@@ -75,6 +84,12 @@ namespace VELRABEX.DevicePlugIn
 		private LcaDataPoint	m_dp_MinorVer;
 		private byte			m_MajorVer;
 		private byte			m_MinorVer;
+		public SCPTVersion( LcaLonMarkObject lm_object )
+		{
+			m_dp_MajorVer = lm_object.ConfigProperties.ItemByProgrammaticName("SCPTmajVer");
+			m_dp_MinorVer = lm_object.ConfigProperties.ItemByProgrammaticName("SCPTminVer");
+			Load();
+		}
 		public void Load()
 		{
 			// FormattedValue must read as a whole number from 0 to 255, otherwise Convert.ToByte
@@ -106,6 +121,11 @@ namespace VELRABEX.DevicePlugIn
 		const int	CP_LENGHT			= 2;
 
 		private decimal				m_value;
+
+		public SCPTclOffDelay( LcaSystem lca_system, LcaLonMarkObject lm_object, bool load ) : base(lca_system, lm_object, "SCPTclOffDelay")
+		{
+			if (load) Load(null);
+		}
 
 		public override void Load( byte[] ba )
 		{
@@ -182,6 +202,11 @@ namespace VELRABEX.DevicePlugIn
 		const int	CP_LENGHT			= 2;
 
 		private decimal				m_value;
+
+		public SCPTclOnDelay( LcaSystem lca_system, LcaLonMarkObject lm_object, bool load ) : base(lca_system, lm_object, "SCPTclOnDelay")
+		{
+			if (load) Load(null);
+		}
 
 		public override void Load( byte[] ba )
 		{
@@ -260,6 +285,12 @@ namespace VELRABEX.DevicePlugIn
 
 		private KeybModel			m_keyb_model;
 		private byte[]				m_keyb_type;
+
+		public UCPTKeybConfig( LcaSystem lca_system, LcaLonMarkObject lm_object, bool load ) : base(lca_system, lm_object, "UCPTKeybConfig")
+		{
+			m_keyb_type = new byte[2];
+			if (load) Load(null);
+		}
 
 		public override void Load( byte[] ba )
 		{
@@ -352,6 +383,11 @@ namespace VELRABEX.DevicePlugIn
 		private decimal				m_normal_brightness;
 		private decimal				m_low_brightness;
 
+		public UCPTbrightness( LcaSystem lca_system, LcaLonMarkObject lm_object, bool load ) : base(lca_system, lm_object, "UCPTbrightness")
+		{
+			if (load) Load(null);
+		}
+
 		public override void Load( byte[] ba )
 		{
 			System.Array bytes = (System.Array)m_dp.RawValue;
@@ -435,6 +471,12 @@ namespace VELRABEX.DevicePlugIn
 		private decimal				m_led_blink_off;
 		private byte[]				m_rfu;
 
+		public UCPTledbutton( LcaSystem lca_system, LcaLonMarkObject lm_object, bool load ) : base(lca_system, lm_object, "UCPTledbutton")
+		{
+			m_rfu = new byte[NUM_RFU];
+			if (load) Load(null);
+		}
+
 		/// <summary>
 		/// Goes through the setters, so validation applies and m_save is set only for fields that
 		/// differ.
@@ -465,9 +507,8 @@ namespace VELRABEX.DevicePlugIn
 			// Times are in tenths, so byte 15 gives 1.5. The setters keep values below 25.5 so the
 			// byte written stays under 255.
 			m_long_op_timer = Convert.ToDecimal( ba[0] ) / NUM_RFU;
-			// Flags are only ever set to true here; a zero byte leaves the current value as it is.
-			if ( ba[1] != 0 ) m_lock = true;
-			if ( ba[2] != 0 ) m_keypressed = true;
+			m_lock = ba[1] != 0;
+			m_keypressed = ba[2] != 0;
 			m_led_state = ba[3];
 			m_led_color = ba[4];
 			m_led_blink_on = Convert.ToDecimal( ba[5] ) / NUM_RFU;

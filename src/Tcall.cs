@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Echelon.LNS.Interop;
 
 namespace VELRABEX.DevicePlugIn
 {
@@ -18,6 +19,15 @@ namespace VELRABEX.DevicePlugIn
 		private Fb m_CallFb;
 		private Fb m_BuzzerFb;
 		private byte[] m_rfu;
+
+		/// <summary>
+		/// Binds the property to the device; load reads it from the device
+		/// </summary>
+		public UCPTcallConfig(LcaSystem lca_system, LcaLonMarkObject lm_object, bool load) : base(lca_system, lm_object, "UCPTcallConfig")
+		{
+			this.m_rfu = new byte[NUM_RFU];
+			if(load) this.Load(null);
+		}
 
 		/// <summary>
 		/// Load the config property from device

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DevExpress.XtraTreeList.Data;
+using Echelon.LNS.Interop;
 
 namespace VELRABEX.DevicePlugIn
 {
@@ -44,6 +44,15 @@ namespace VELRABEX.DevicePlugIn
 			;
 		private byte[] m_rfu
 			;
+
+		/// <summary>
+		/// Binds the property to the device; load reads it from the device
+		/// </summary>
+		public UCPTewbConfig(LcaSystem lca_system, LcaLonMarkObject lm_object, bool load) : base(lca_system, lm_object, "UCPTewbConfig")
+		{
+			this.m_rfu = new byte[NUM_RFU];
+			if(load) this.Load(null);
+		}
 
 		/// <summary>
 		/// Load the value from device

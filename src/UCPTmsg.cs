@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using Echelon.LNS.Interop;
-using Echelon.LNS.Plugin.Framework;
-
-using LCADRF32Lib;
 
 
 namespace VELRABEX.DevicePlugIn
@@ -32,6 +29,16 @@ namespace VELRABEX.DevicePlugIn
         private MsgOut			m_btn_released;
         private MsgOut			m_btn_pressed_long;
         private MsgOut			m_btn_released_long;
+
+		// costruttore
+		public UCPTmsg(LcaSystem lca_system, LcaLonMarkObject lm_object, bool load) : base(lca_system, lm_object, "UCPTmsg")
+		{
+			m_btn_pressed = new MsgOut(NUM_GROUP, NUM_DATA);
+			m_btn_released = new MsgOut(NUM_GROUP, NUM_DATA);
+			m_btn_pressed_long = new MsgOut(NUM_GROUP, NUM_DATA);
+			m_btn_released_long = new MsgOut(NUM_GROUP, NUM_DATA);
+			if (load) Load(null);
+		}
 
    		// struttura azione pulsante
 		public struct MsgOut

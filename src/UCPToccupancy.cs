@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using Echelon.LNS.Interop;
-using Echelon.LNS.Plugin.Framework;
-
-using LCADRF32Lib;
 
 namespace VELRABEX.DevicePlugIn
 {
@@ -34,6 +31,14 @@ namespace VELRABEX.DevicePlugIn
         private OccupancyStep		m_step;
         private OccupancyLed		m_led_state;
         private byte[]				m_rfu;
+
+		// costruttore
+		public UCPToccupancy(LcaSystem lca_system, LcaLonMarkObject lm_object, bool load) : base(lca_system, lm_object, "UCPToccupancy")
+		{
+			m_step = new OccupancyStep(NUM_STEP);
+			m_rfu = new byte[NUM_RFU];
+			if (load) Load(null);
+		}
 
 		// struttura azione pulsante
 		public struct OccupancyBtn

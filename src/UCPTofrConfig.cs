@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Echelon.LNS.Interop;
 
 namespace VELRABEX.DevicePlugIn
 {
@@ -25,6 +26,15 @@ namespace VELRABEX.DevicePlugIn
 		private byte m_SetReservedKey;
 		private byte m_ResetReservedKey;
 		private byte[] m_rfu;
+
+		/// <summary>
+		/// Binds the property to the device; load reads it from the device
+		/// </summary>
+		public UCPTofrConfig(LcaSystem lca_system, LcaLonMarkObject lm_object, bool load) : base(lca_system, lm_object, "UCPTofrConfig")
+		{
+			this.m_rfu = new byte[NUM_RFU];
+			if (load) this.Load(null);
+		}
 
 		/// <summary>
 		/// Load the value from device

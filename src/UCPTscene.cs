@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using Echelon.LNS.Interop;
-using Echelon.LNS.Plugin.Framework;
-
-using LCADRF32Lib;
 
 
 namespace VELRABEX.DevicePlugIn
@@ -41,6 +38,14 @@ namespace VELRABEX.DevicePlugIn
         /// either one runs.
         /// </summary>
         private byte[]				m_rfu;
+
+		// costruttore
+		public UCPTscene(LcaSystem lca_system, LcaLonMarkObject lm_object, bool load) : base(lca_system, lm_object, "UCPTscene")
+		{
+			m_step = new SceneStep(NUM_STEP);
+			m_rfu = new byte[NUM_RFU];
+			if (load) Load(null);
+		}
 	
 		// struttura azione pulsante
 		public struct SceneBtn

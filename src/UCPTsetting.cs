@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Echelon.LNS.Interop;
-using Echelon.LNS.Plugin.Framework;
 
 
 
@@ -39,6 +38,15 @@ namespace VELRABEX.DevicePlugIn
         private SettingStep m_step;
         private SettingLed m_led_state;
         private byte[] m_rfu;
+        #endregion
+
+        #region Constructor
+        public UCPTsetting(LcaSystem lca_system, LcaLonMarkObject lm_object, bool load) : base(lca_system, lm_object, "UCPTsetting")
+        {
+            m_step = new SettingStep(NUM_STEP);
+            m_rfu = new byte[NUM_RFU];
+            if (load) Load(null);
+        }
         #endregion
 
         #region Member Structs		

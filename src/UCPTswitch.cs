@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Echelon.LNS.Interop;
-using Echelon.LNS.Plugin.Framework;
 
 namespace VELRABEX.DevicePlugIn
 {
@@ -35,6 +34,15 @@ namespace VELRABEX.DevicePlugIn
         private SwitchStep m_step;
         private SwitchLed m_led_state;
         private byte[] m_rfu;
+        #endregion
+
+        #region Constructor
+        public UCPTswitch(LcaSystem lca_system, LcaLonMarkObject lm_object, bool load) : base(lca_system, lm_object, "UCPTswitch")
+        {
+            m_step = new SwitchStep(NUM_STEP);
+            m_rfu = new byte[NUM_RFU];
+            if (load) Load(null);
+        }
         #endregion
 
         #region Member Structs		
