@@ -43,6 +43,7 @@ namespace VELRABEX.DevicePlugIn
 	#region CP SCPT
 	public struct SNVT_switch
 	{
+		public const byte BTNFUNC_NUL = 255, LEDSTATE_NUL = 255, LEDSTATE_OFF = 0, LEDSTATE_ON = 1;
 		public byte		State;
 		public decimal	Value;
 		/// <summary>
@@ -57,6 +58,7 @@ namespace VELRABEX.DevicePlugIn
 	}
 	public struct SNVT_setting
 	{
+		public const byte SETTINGFUNC_NUL = 255, SETTINGBTNFUNC_NUL = 255, LEDSTATE_NUL = 255, LEDSTATE_OFF = 0, LEDSTATE_ON = 1;
 		public byte		Function	;
 		public decimal	Setting		; // %
 		public decimal	Rotation	; // degree/s
@@ -69,6 +71,7 @@ namespace VELRABEX.DevicePlugIn
 	}
 	public struct SNVT_scene
 	{
+		public const byte SCENEFUNC_NUL = 255, SCENEBTNFUNC_NUL = 255, LEDSTATE_NUL = 255;
 		public byte		Function;
 		public byte		SceneNr;
 		public bool Compare(SNVT_scene obj)
@@ -281,6 +284,21 @@ namespace VELRABEX.DevicePlugIn
 			KBM_FELLER_IO		= 1		,	// Feller internal bus mode
 			KBM_OMNIBUS_IO		= 2		,	// Omnibus mode
 			KBM_FELLER_ELEGANCE_IO = 3	,	// Feller Elegance mode
+			KBM_ARCHI			= 4		,	// keypad with coloured LEDs
+		};
+
+		/// <summary>
+		/// Keypad layouts: each value is its gallery tag and image index; 255 is "not used".
+		/// </summary>
+		public enum KeybFellerPos
+		{
+			KBP_NONE = 255, KBP_UP = 0, KBP_UP_DOWN, KBP_UP_ALL, KBP_UP_DOWN_ALL, KBP_UP_DOWN_ALL_L, KBP_UP_DOWN_ALL_R, KBP_ALL_INVERTED_Y_AXIS, KBP_ALL,
+			KBF_IO_NONE = 255, KBF_IO_LOAD_1 = 0, KBF_IO_LOAD_2, KBF_IO_LOAD_3, KBF_IO_LOAD_4, KBF_IO_LOAD_5, KBF_IO_LOAD_6,
+			KBE_IO_NONE = 255, KBE_IO_ONE_B_L1 = 0, KBE_IO_TWOC_B_L1, KBE_IO_TWOC_B_L2,
+		};
+		public enum KeybOmnibusPos
+		{
+			KBO_IO_NONE = 255, KBO_IO_LOAD_1 = 0,
 		};
 
 		private KeybModel			m_keyb_model;

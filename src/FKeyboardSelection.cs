@@ -106,7 +106,7 @@ namespace VELRABEX.DevicePlugIn
             // other model value leaves all four groups visible at the designer size of 632x573.
             switch(model)
             {
-                case UCPTKeybConfig.KeybModel.KBM_COMMAND:
+                case UCPTKeybConfig.KeybModel.KBM_FELLER_SERIAL:
                     galleryControl.Gallery.Groups[1].Visible = false;
                     galleryControl.Gallery.Groups[2].Visible = false;
                     galleryControl.Gallery.Groups[3].Visible = false;
@@ -178,7 +178,7 @@ namespace VELRABEX.DevicePlugIn
         /// </summary>
         static public string GetDescription(UCPTKeybConfig.KeybModel model, int type)
         {
-            if (model == UCPTKeybConfig.KeybModel.KBM_COMMAND)
+            if (model == UCPTKeybConfig.KeybModel.KBM_FELLER_SERIAL)
             {
                 switch (type)
                 {

@@ -179,4 +179,14 @@ namespace VELRABEX.DevicePlugIn
 		}
 		#endregion
 	}
+
+	/// <summary>
+	/// Language saved in the settings, as PluginCulture's ids.
+	/// </summary>
+	public enum UserLanguage
+	{
+		UL_Italian = PluginCulture.IT,
+		UL_English = PluginCulture.EN,
+		UL_German = PluginCulture.DE,
+	}
 }

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using VELRABEX.DevicePlugIn.Properties;
 using Echelon.LNS.Plugin;
-using Echelon.LNS.Plugin.PluginView;
 using Echelon.LNS.Interop;
 using DevExpress.XtraEditors;
 using System.Runtime.InteropServices;

@@ -201,5 +201,7 @@ namespace VELRABEX.DevicePlugIn
         OC_BYPASS = 2,
         /// <summary>3</summary>
         OC_STANDBY = 3,
+        /// <summary>No occupancy function, and no LED state: 0xFF</summary>
+        OCCUPANCYFUNC_NUL = 0xFF, LEDSTATE_NUL = 0xFF,
     }
 }

@@ -3,13 +3,10 @@ namespace VELRABEX.DevicePlugIn.Forms
     using System;
     using System.Data;
     using System.Windows.Forms;
-    using DevExpress.Data;
     using DevExpress.Utils;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
-    using Echelon.LNS.Plugin.Framework;
     using DevExpress.XtraTab;
-    using VELRABEX.DevicePlugIn.Controls;
 
     public partial class FDetail : Form
     {
@@ -512,7 +509,7 @@ namespace VELRABEX.DevicePlugIn.Forms
                 UCPToccupancy.OccupancyLed led_conf = new UCPToccupancy.OccupancyLed();
 
                 cpOccupancy.ObjIndex = (byte)m_btn_id;
-                btn_conf.Function = SNVT_occupancy.OCCUPANCYFUNC_NUL;
+                btn_conf.Function = (byte)SNVT_occupancy.OCCUPANCYFUNC_NUL;
                 // For Occupancy, Value1 and Value2 take the OC_NUL constant directly rather than
                 // subfields.
                 btn_conf.Value1 = SNVT_occupancy.OC_NUL;
@@ -530,11 +527,11 @@ namespace VELRABEX.DevicePlugIn.Forms
                 }
                 cpOccupancy.StepFunction = step_conf;
 
-                led_conf.Nul = SNVT_occupancy.LEDSTATE_NUL;
-                led_conf.Occupied = SNVT_occupancy.LEDSTATE_NUL;
-                led_conf.Unoccupied = SNVT_occupancy.LEDSTATE_NUL;
-                led_conf.Bypass = SNVT_occupancy.LEDSTATE_NUL;
-                led_conf.StandBy = SNVT_occupancy.LEDSTATE_NUL;
+                led_conf.Nul = (byte)SNVT_occupancy.LEDSTATE_NUL;
+                led_conf.Occupied = (byte)SNVT_occupancy.LEDSTATE_NUL;
+                led_conf.Unoccupied = (byte)SNVT_occupancy.LEDSTATE_NUL;
+                led_conf.Bypass = (byte)SNVT_occupancy.LEDSTATE_NUL;
+                led_conf.StandBy = (byte)SNVT_occupancy.LEDSTATE_NUL;
                 cpOccupancy.LedState = led_conf;
             }
             InitControls();

@@ -31,11 +31,11 @@ namespace VELRABEX.DevicePlugIn.Forms
 				cpLedButton.LedBlinkOffTime = seLedOff.Value;
 			}
 			
-			// Only the KY0010 model gets a tinted colour combo. On other models BackColor keeps
+			// Only the KBM_ARCHI model gets a tinted colour combo. On other models BackColor keeps
 			// whatever it had.
 			switch (main_form.cpKeybConfig.KeyboardModel)
 			{
-				case UCPTkeyboardconfig.KeyboardModels.KY0010 :
+				case UCPTKeybConfig.KeybModel.KBM_ARCHI :
 					switch(cbLedColor.SelectedIndex)
 					{
 						case 0: cbLedColor.BackColor = System.Drawing.Color.Tomato;

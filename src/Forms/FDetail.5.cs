@@ -1,6 +1,4 @@
-using VELRABEX.DevicePlugIn.Utility;
 
-using Echelon.LNS.Plugin.Framework;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

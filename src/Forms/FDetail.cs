@@ -5,14 +5,9 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using VELRABEX.DevicePlugIn.Core;
 using VELRABEX.DevicePlugIn.Classes;
-
-// UCP = User Control Plugin
-using VELRABEX.DevicePlugIn.UserControlPlugin;
 using Echelon.LNS.Interop;
 
-using LCADRF32Lib;
 
 namespace VELRABEX.DevicePlugIn.Forms
 {
@@ -325,9 +320,9 @@ namespace VELRABEX.DevicePlugIn.Forms
                 // Init Controls
                 InitControls();
 
-                // LED colour is only ever enabled here, for the BCU_1 keyboard model; on any other
+                // LED colour is only ever enabled here, for the KBM_ARCHI keyboard model; on any other
                 // model it keeps the state the designer gave it.
-                if (main_form.cpKeybConfig.KeyboardModel == Classes.Enums.KEYB_MODEL.BCU_1)
+                if (main_form.cpKeybConfig.KeyboardModel == UCPTKeybConfig.KeybModel.KBM_ARCHI)
                 {
                     cbLedColor.Enabled = true;
                 }

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using VELRABEX.DevicePlugIn.Classes.SNVTEditor;
 namespace VELRABEX.DevicePlugIn.Forms
 {
     partial class FDetail
@@ -161,7 +160,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             this.ueBtnUpLongValue2.Location = new System.Drawing.Point(580, 121);
             this.ueBtnUpLongValue2.Name = "ueBtnUpLongValue2";
             this.ueBtnUpLongValue2.Size = new System.Drawing.Size(200, 20);
-            this.ueBtnUpLongValue2.SNVT_occupancy = DevicePlugIn.Forms.SNVT_occupancy.OC_OCCUPIED;
+            this.ueBtnUpLongValue2.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ueBtnUpLongValue2.snvtType = DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.ueBtnUpLongValue2.TabIndex = 48;
             this.ueBtnUpLongValue2.ValueChanged += new DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.SNVT_ValueChanged);
@@ -171,7 +170,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             this.ueBtnDownLongValue2.Location = new System.Drawing.Point(580, 94);
             this.ueBtnDownLongValue2.Name = "ueBtnDownLongValue2";
             this.ueBtnDownLongValue2.Size = new System.Drawing.Size(200, 20);
-            this.ueBtnDownLongValue2.SNVT_occupancy = DevicePlugIn.Forms.SNVT_occupancy.OC_OCCUPIED;
+            this.ueBtnDownLongValue2.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ueBtnDownLongValue2.snvtType = DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.ueBtnDownLongValue2.TabIndex = 47;
             this.ueBtnDownLongValue2.ValueChanged += new DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.SNVT_ValueChanged);
@@ -181,7 +180,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             this.ueBtnUpValue2.Location = new System.Drawing.Point(580, 67);
             this.ueBtnUpValue2.Name = "ueBtnUpValue2";
             this.ueBtnUpValue2.Size = new System.Drawing.Size(200, 20);
-            this.ueBtnUpValue2.SNVT_occupancy = DevicePlugIn.Forms.SNVT_occupancy.OC_OCCUPIED;
+            this.ueBtnUpValue2.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ueBtnUpValue2.snvtType = DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.ueBtnUpValue2.TabIndex = 46;
             this.ueBtnUpValue2.ValueChanged += new DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.SNVT_ValueChanged);
@@ -191,7 +190,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             this.ueBtnDownValue2.Location = new System.Drawing.Point(580, 40);
             this.ueBtnDownValue2.Name = "ueBtnDownValue2";
             this.ueBtnDownValue2.Size = new System.Drawing.Size(200, 20);
-            this.ueBtnDownValue2.SNVT_occupancy = DevicePlugIn.Forms.SNVT_occupancy.OC_OCCUPIED;
+            this.ueBtnDownValue2.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ueBtnDownValue2.snvtType = DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.ueBtnDownValue2.TabIndex = 45;
             this.ueBtnDownValue2.ValueChanged += new DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.SNVT_ValueChanged);
@@ -201,7 +200,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             this.ueBtnUpLongValue1.Location = new System.Drawing.Point(370, 121);
             this.ueBtnUpLongValue1.Name = "ueBtnUpLongValue1";
             this.ueBtnUpLongValue1.Size = new System.Drawing.Size(200, 20);
-            this.ueBtnUpLongValue1.SNVT_occupancy = DevicePlugIn.Forms.SNVT_occupancy.OC_OCCUPIED;
+            this.ueBtnUpLongValue1.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ueBtnUpLongValue1.snvtType = DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.ueBtnUpLongValue1.TabIndex = 44;
             this.ueBtnUpLongValue1.ValueChanged += new DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.SNVT_ValueChanged);
@@ -211,7 +210,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             this.ueBtnDownLongValue1.Location = new System.Drawing.Point(370, 94);
             this.ueBtnDownLongValue1.Name = "ueBtnDownLongValue1";
             this.ueBtnDownLongValue1.Size = new System.Drawing.Size(200, 20);
-            this.ueBtnDownLongValue1.SNVT_occupancy = DevicePlugIn.Forms.SNVT_occupancy.OC_OCCUPIED;
+            this.ueBtnDownLongValue1.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ueBtnDownLongValue1.snvtType = DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.ueBtnDownLongValue1.TabIndex = 43;
             this.ueBtnDownLongValue1.ValueChanged += new DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.SNVT_ValueChanged);
@@ -221,7 +220,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             this.ueBtnUpValue1.Location = new System.Drawing.Point(370, 67);
             this.ueBtnUpValue1.Name = "ueBtnUpValue1";
             this.ueBtnUpValue1.Size = new System.Drawing.Size(200, 20);
-            this.ueBtnUpValue1.SNVT_occupancy = DevicePlugIn.Forms.SNVT_occupancy.OC_OCCUPIED;
+            this.ueBtnUpValue1.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ueBtnUpValue1.snvtType = DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.ueBtnUpValue1.TabIndex = 42;
             this.ueBtnUpValue1.ValueChanged += new DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.SNVT_ValueChanged);
@@ -231,7 +230,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             this.ueBtnDownValue1.Location = new System.Drawing.Point(370, 40);
             this.ueBtnDownValue1.Name = "ueBtnDownValue1";
             this.ueBtnDownValue1.Size = new System.Drawing.Size(200, 20);
-            this.ueBtnDownValue1.SNVT_occupancy = DevicePlugIn.Forms.SNVT_occupancy.OC_OCCUPIED;
+            this.ueBtnDownValue1.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ueBtnDownValue1.snvtType = DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.ueBtnDownValue1.TabIndex = 41;
             this.ueBtnDownValue1.ValueChanged += new DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.SNVT_ValueChanged);
@@ -371,7 +370,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             this.ueStep4.Location = new System.Drawing.Point(648, 97);
             this.ueStep4.Name = "ueStep4";
             this.ueStep4.Size = new System.Drawing.Size(200, 20);
-            this.ueStep4.SNVT_occupancy = DevicePlugIn.Forms.SNVT_occupancy.OC_OCCUPIED;
+            this.ueStep4.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ueStep4.snvtType = DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.ueStep4.TabIndex = 51;
             this.ueStep4.ValueChanged += new DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.SNVT_ValueChanged);
@@ -381,7 +380,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             this.ueStep3.Location = new System.Drawing.Point(436, 97);
             this.ueStep3.Name = "ueStep3";
             this.ueStep3.Size = new System.Drawing.Size(200, 20);
-            this.ueStep3.SNVT_occupancy = DevicePlugIn.Forms.SNVT_occupancy.OC_OCCUPIED;
+            this.ueStep3.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ueStep3.snvtType = DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.ueStep3.TabIndex = 50;
             this.ueStep3.ValueChanged += new DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.SNVT_ValueChanged);
@@ -391,7 +390,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             this.ueStep2.Location = new System.Drawing.Point(225, 97);
             this.ueStep2.Name = "ueStep2";
             this.ueStep2.Size = new System.Drawing.Size(200, 20);
-            this.ueStep2.SNVT_occupancy = DevicePlugIn.Forms.SNVT_occupancy.OC_OCCUPIED;
+            this.ueStep2.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ueStep2.snvtType = DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.ueStep2.TabIndex = 49;
             this.ueStep2.ValueChanged += new DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.SNVT_ValueChanged);
@@ -401,7 +400,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             this.ueStep1.Location = new System.Drawing.Point(12, 96);
             this.ueStep1.Name = "ueStep1";
             this.ueStep1.Size = new System.Drawing.Size(200, 20);
-            this.ueStep1.SNVT_occupancy = DevicePlugIn.Forms.SNVT_occupancy.OC_OCCUPIED;
+            this.ueStep1.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ueStep1.snvtType = DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.ueStep1.TabIndex = 48;
             this.ueStep1.ValueChanged += new DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.SNVT_ValueChanged);

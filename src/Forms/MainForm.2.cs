@@ -34,8 +34,8 @@ namespace VELRABEX.DevicePlugIn.Forms
 			#endregion
 	
 			#region [Variables]
-			public System.Collections.ArrayList m_BtnList		= new ArrayList();
-			public System.Collections.ArrayList m_LedList		= new ArrayList();
+			public System.Collections.Generic.List<Control> m_BtnList		= new System.Collections.Generic.List<Control>();
+			public System.Collections.Generic.List<Control> m_LedList		= new System.Collections.Generic.List<Control>();
 
 			/// <summary>
 			/// Suppresses the change handlers while controls are being loaded. It starts true, so
@@ -109,6 +109,56 @@ namespace VELRABEX.DevicePlugIn.Forms
 			// show before the LNS objects are read. BeginInvoke needs the window handle to exist
 			// by then.
 			BeginInvoke(new AsyncDelegateLoadPlugin(AsyncHandlerLoadPlugin), new object[3]{lca_object, lca_system, lca_server});
+		}
+
+		/// <summary>
+		/// Keeps the LNS objects, reads every configuration property of the device and fills the
+		/// controls. A failure is shown and the menu stays disabled.
+		/// </summary>
+		private void AsyncHandlerLoadPlugin(Object lca_object, LcaSystem lca_system, LcaObjectServer lca_server)
+		{
+			try
+			{
+				this.Cursor = Cursors.WaitCursor;
+				m_LcaObject = lca_object;
+				m_LcaSystem = lca_system;
+				m_Server = lca_server;
+				m_device = (LcaAppDevice)lca_object;
+				// The device-wide properties belong to the node object
+				LcaLonMarkObject node = m_device.Interface.LonMarkObjects.ItemByProgrammaticName("NodeObject");
+				cpVersion = new SCPTVersion(node);
+				cpBuzzerOn = new SCPTclOnDelay(m_LcaSystem, node, true);
+				cpBuzzerOff = new SCPTclOffDelay(m_LcaSystem, node, true);
+				cpKeybConfig = new UCPTKeybConfig(m_LcaSystem, node, true);
+				cpBrightness = new UCPTbrightness(m_LcaSystem, node, true);
+				cpEWB = new UCPTewbConfig(m_LcaSystem, node, true);
+				cpOFR = new UCPTofrConfig(m_LcaSystem, node, true);
+				cpCALL = new UCPTcallConfig(m_LcaSystem, node, true);
+				for(int i=0; i<NUM_SWITCH; i++)
+					LoadSwitchCP(i, false);
+				m_BtnList.AddRange(new Control[] { btnKeyLed_1, btnKeyLed_2, btnKeyLed_3, btnKeyLed_4, btnKeyLed_5, btnKeyLed_6, btnKeyLed_7, btnKeyLed_8,
+					btnKeyLed_9, btnKeyLed_10, btnKeyLed_11, btnKeyLed_12, btnKeyLed_13, btnKeyLed_14, btnKeyLed_15, btnKeyLed_16 });
+				m_LedList.AddRange(new Control[] { pcLed_1, pcLed_2, pcLed_3, pcLed_4, pcLed_5, pcLed_6, pcLed_7, pcLed_8,
+					pcLed_9, pcLed_10, pcLed_11, pcLed_12, pcLed_13, pcLed_14, pcLed_15, pcLed_16 });
+				InitControls();
+				tsDeviceVersion.Caption = PluginCulture.GetString("MainForm.tsDeviceVersion", " Versione: ") + cpVersion.VersionString + "  ";
+				tsDeviceName.Caption = PluginCulture.GetString("MainForm.tsDeviceName", " Dispositivo: ") + m_device.Name + "  ";
+				UpdateMgmtMode(false);
+				MainMenu.Enabled = true;
+				MainTabControl.SelectedTabPage = tpKeyLed;
+				MainTabControl.Visible = true;
+				init = false;
+			}
+			catch(Exception e)
+			{
+				XtraMessageBox.Show(PluginCulture.GetString("Msg.LoadPluginError", "Si é verificato un errore durante il caricamento del plugin.\n") + e.Message,
+									PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"),
+									MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+			finally
+			{
+				this.Cursor = Cursors.Default;
+			}
 		}
 		
 		/// <summary>

@@ -44,7 +44,7 @@ namespace VELRABEX.DevicePlugIn.Forms
 
             // In the serial layouts, the Tag is the absolute load index offsetBtn + n. Keypad 1
             // therefore numbers its loads from 8 (label 9).
-            if (kb_model == UCPTKeybConfig.KeybModel.KBM_FELLER)
+            if (kb_model == UCPTKeybConfig.KeybModel.KBM_FELLER_SERIAL)
             {
                 // None
                 if (kb_type == (byte)UCPTKeybConfig.KeybFellerPos.KBP_NONE)

@@ -213,6 +213,48 @@ namespace VELRABEX.DevicePlugIn.Forms
             LedTimer.Enabled = enable;
         }
 
+        /// <summary>
+        /// Simulation on: the LED status output of the device is monitored and the keys send
+        /// their presses to the device. Off: the monitor set is closed.
+        /// </summary>
+        private void btnSimulation_DownChanged(object sender, ItemClickEventArgs e)
+        {
+            m_SimulationMode = btnSimulation.Down;
+            if (m_SimulationMode)
+            {
+                m_MonitorSet = m_device.MonitorSets.Add("Simulation");
+                LcaNvMonitorPoint point = m_MonitorSet.NvMonitorPoints.Add("nvoLedStatus");
+                point.Tag = "LedStatus";
+                m_Server.OnNvMonitorPointUpdateEvent += OnNvMonitorPointUpdateEvent;
+                m_MonitorSet.Open();
+            }
+            else if (m_MonitorSet != null)
+            {
+                m_MonitorSet.Close();
+                m_Server.OnNvMonitorPointUpdateEvent -= OnNvMonitorPointUpdateEvent;
+                m_MonitorSet = null;
+            }
+            peSimulation.Visible = m_SimulationMode;
+            lSimulation.Visible = m_SimulationMode;
+            EnableSimulation(m_SimulationMode);
+        }
+
+        /// <summary>
+        /// Sends a key press or release to the key input of the device.
+        /// </summary>
+        private void SimulateKey(int key, bool pressed)
+        {
+            try
+            {
+                m_device.Interface.NetworkVariables.ItemByProgrammaticName("nviKey").RawValue = new byte[] { (byte)key, (byte)(pressed ? 1 : 0) };
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(PluginCulture.GetString("Msg.SimulationError", "Si é verificato un errore durante la simulazione.\n") + ex.Message,
+                                    PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
         private void LedTimer_Tick(object sender, EventArgs e)
         {
             DevExpress.XtraEditors.PanelControl cpLed;

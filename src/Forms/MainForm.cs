@@ -2,11 +2,8 @@ using Echelon.LNS.Interop;
 using System.ComponentModel;
 using VELRABEX.DevicePlugIn.Classes;
 using System.Windows.Forms;
-using Echelon.Plugin.Device.Standard;
-using Echelon.Plugin.Device.Standard.XifHelper;
 using Echelon.LNS.Plugin;
 using DevExpress.XtraEditors.Controls;
-using VELRABEX.DevicePlugIn.Defines;
 using VELRABEX.DevicePlugIn.Properties;
 using DevExpress.Utils;
 using System.Threading;
@@ -30,11 +27,6 @@ namespace VELRABEX.DevicePlugIn.Forms
     /// </summary>
     public const int NUM_SWITCH = 16;
 
-    /// <summary>
-    /// Container the designer fills with components that need disposal. It stays null if none were
-    /// added, which is why Dispose checks for null.
-    /// </summary>
-    private IContainer components;
     private DevExpress.XtraBars.Ribbon.RibbonStatusBar Status;
 
     private DevExpress.XtraBars.BarStaticItem tsDeviceName;
@@ -86,13 +78,13 @@ namespace VELRABEX.DevicePlugIn.Forms
     /// One image list for each keypad model offered under btnKbModel. A model added to that menu
     /// needs its own list here.
     /// </summary>
-    private System.Windows.Forms.ImageList imagesIxlavikSerial;
+    private System.Windows.Forms.ImageList imagesFellerSerial;
     private DevExpress.XtraTab.XtraTabPage tpFunctions;
     private System.Windows.Forms.Panel panelKB2;
     private System.Windows.Forms.PictureBox pbKB2;
     private System.Windows.Forms.Panel panelKB1;
     private System.Windows.Forms.PictureBox pbKB1;
-    private System.Windows.Forms.ImageList imagesIxlavikIO;
+    private System.Windows.Forms.ImageList imagesFellerIO;
     private System.Windows.Forms.ImageList imagesOmnibusIO;
     private DevExpress.XtraEditors.LabelControl lKeyb2;
     private DevExpress.XtraEditors.LabelControl lKeyb1;
@@ -100,8 +92,8 @@ namespace VELRABEX.DevicePlugIn.Forms
     private DevExpress.XtraBars.BarButtonItem btnExport;
     private DevExpress.XtraBars.BarButtonItem btnImport;
     private DevExpress.XtraBars.BarSubItem btnKbModel;
-    private DevExpress.XtraBars.BarButtonItem btnIxlavikSerial;
-    private DevExpress.XtraBars.BarButtonItem btnIxlavikIO;
+    private DevExpress.XtraBars.BarButtonItem btnFellerSerial;
+    private DevExpress.XtraBars.BarButtonItem btnFellerIO;
     private DevExpress.XtraBars.BarButtonItem btnOmnibusIO;
     private DevExpress.XtraEditors.GroupControl gcBuzzer;
     private DevExpress.XtraEditors.GroupControl gcLedBrightness;
@@ -250,25 +242,9 @@ namespace VELRABEX.DevicePlugIn.Forms
     /// Null until a monitor set is created. Code using it must check for null first.
     /// </summary>
     LcaMonitorSet m_MonitorSet = null;
-    private DevExpress.XtraBars.BarButtonItem btnIxlavikEleganceIO;
-    private ImageList imagesIxlavikEleganceIO;
+    private DevExpress.XtraBars.BarButtonItem btnFellerEleganceIO;
+    private ImageList imagesFellerEleganceIO;
 
     #endregion Variables
-
-
-    //---------------------------------------------------------
-    protected override void Dispose(bool disposing)
-    {
-      // Managed components are released only on an explicit Dispose, not when called from a
-      // finalizer.
-      if (disposing)
-      {
-        if (components != null){
-          components.Dispose();        
-        }          
-      }
-      // Always called, whichever path runs, so the base plug-in form frees its own resources.
-      base.Dispose(disposing);
-    }
   }
 }
