@@ -74,6 +74,8 @@ namespace VELRABEX.DevicePlugIn.Forms
 		{
 			m_StandAlone = true;
 			InitClass(caption);
+			// LoadPlugin posts to the window, so its handle must exist first.
+			CreateHandle();
 			LoadPlugin(lca_object, lca_system, lca_server);
 		}
 

@@ -8,8 +8,18 @@ using Echelon.LNS.Interop;
 
 namespace Echelon.LNS.Plugin
 {
+    /// <summary>A plug-in window: closing it hides it, and the director decides what follows.</summary>
     public class PluginFormBase : Form
     {
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (!e.Cancel && Visible)
+            {
+                e.Cancel = true;
+                Hide();
+            }
+        }
     }
 
     /// <summary>A plug-in type the director can hand a device to.</summary>
