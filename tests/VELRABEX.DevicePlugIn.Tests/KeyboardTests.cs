@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
@@ -73,7 +74,8 @@ namespace VELRABEX.DevicePlugIn.Tests
                 using (Plugin p = new Plugin(new TestNetwork()))
                 {
                     Ui.When<FKeyboardSelection>(d => Pick(d, "2"));
-                    Ui.ClickOn(p.Get<PictureBox>("pbKB1"));
+                    // the middle of the keypad area the designer gives the picture (228x228 at 3,3)
+                    Ui.ClickOn(p.Get<PictureBox>("pbKB1").Parent.GetChildAtPoint(new Point(117, 117)));
                     Assert.Equal(2, p.Get<UCPTKeybConfig>("cpKeybConfig").KeyboardType_1);
                     // two single keys on slots 2 and 6, loads 1 and 3
                     List<Control> keys = p.Get<List<Control>>("m_BtnList");
