@@ -334,9 +334,8 @@ namespace VELRABEX.DevicePlugIn
 			byte[] ba = new byte[3];
 			if (m_save)
 			{
-				// Convert.ToByte throws OverflowException for KBM_NUL (-1), so that model cannot
-				// be written.
-				ba[0] = Convert.ToByte(m_keyb_model);
+				// KBM_NUL (-1) is written as byte 255.
+				ba[0] = unchecked((byte)m_keyb_model);
 				ba[1] = Convert.ToByte(m_keyb_type[0]);
 				ba[2] = Convert.ToByte(m_keyb_type[1]);
 
@@ -674,12 +673,12 @@ namespace VELRABEX.DevicePlugIn
 		}
 		public byte [] RFU
 		{
-			get{ return m_rfu;}
+			get{ return (byte[])m_rfu.Clone();}
 			set 
 			{
 				// All ten bytes are copied as soon as one differs. An identical array leaves
 				// m_save unchanged.
-				if (m_rfu.Length == NUM_RFU)
+				if (value.Length == NUM_RFU)
 				{
 					for (int i=0; i<NUM_RFU; i++)
 					{

@@ -145,6 +145,8 @@ namespace VELRABEX.DevicePlugIn
 
 						for ( int item_ind = 0 ; item_ind < combo.Properties.Items.Count ; item_ind++ )
 							((ComboBoxEdit)ctrl).Properties.Items.Add( PluginCulture.GetString( name + ".[" + item_ind.ToString() + "]", combo.Properties.Items[item_ind].ToString() ) );
+
+						combo.Dispose();
 					}
                     else if (ctrl is DevExpress.XtraBars.Ribbon.RibbonControl)
 					{
@@ -156,7 +158,7 @@ namespace VELRABEX.DevicePlugIn
 		}
 		public static void TranslateMenu( Form form , ContextMenuStrip menu )
 		{
-			foreach (ToolStripMenuItem mi in menu.Items)
+			foreach (ToolStripItem mi in menu.Items)
 				mi.Text = PluginCulture.GetString( form.Name + "." + menu.Name + "." + mi.Name , mi.Text );
 		}
 		public static void TranslateMenu( Form form , DevExpress.XtraBars.Ribbon.RibbonControl menu )

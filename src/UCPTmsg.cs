@@ -88,6 +88,18 @@ namespace VELRABEX.DevicePlugIn
 
                 return false;
             }
+
+            /// <summary>
+            /// A copy with its own MsgGroup and Data arrays, so the caller's edits stay out of the
+            /// stored action until it is assigned back.
+            /// </summary>
+            public MsgOut Copy()
+            {
+                MsgOut copy = this;
+                copy.MsgGroup = (byte[])MsgGroup.Clone();
+                copy.Data = (byte[])Data.Clone();
+                return copy;
+            }
 		}
 		
 
@@ -275,7 +287,7 @@ namespace VELRABEX.DevicePlugIn
         }
 		public MsgOut BtnPressed
 		{
-			get { return m_btn_pressed;	}
+			get { return m_btn_pressed.Copy(); }
 			set
 			{
                 if (m_btn_pressed.Compare(value))
@@ -287,7 +299,7 @@ namespace VELRABEX.DevicePlugIn
 		} 
 		public MsgOut BtnPressedLong
 		{
-			get { return m_btn_pressed_long; }
+			get { return m_btn_pressed_long.Copy(); }
 			set
 			{
                 if (m_btn_pressed_long.Compare(value))
@@ -299,7 +311,7 @@ namespace VELRABEX.DevicePlugIn
 		} 
 		public MsgOut BtnReleased
 		{
-			get { return m_btn_released; }
+			get { return m_btn_released.Copy(); }
 			set
 			{
                 if (m_btn_released.Compare(value))
@@ -311,7 +323,7 @@ namespace VELRABEX.DevicePlugIn
 		} 
 		public MsgOut BtnReleasedLong
 		{
-			get { return m_btn_released_long; }
+			get { return m_btn_released_long.Copy(); }
 			set
 			{
                 if (m_btn_released_long.Compare(value))

@@ -332,7 +332,7 @@ namespace VELRABEX.DevicePlugIn
 		} 
 		public OccupancyStep StepFunction
 		{
-			get { return m_step; }
+			get { OccupancyStep step = m_step; step.Value = (SNVT_occupancy[])m_step.Value.Clone(); return step; }
 			set
 			{
                 if (m_step.Compare(value))
@@ -356,12 +356,10 @@ namespace VELRABEX.DevicePlugIn
 		}
         public byte[] RFU
         {
-            get { return m_rfu; }
+            get { return (byte[])m_rfu.Clone(); }
             set
             {
-                // The incoming array is not checked for length; one shorter than NUM_RFU fails
-                // when it is indexed.
-                if (m_rfu.Length == NUM_RFU)
+                if (value.Length == NUM_RFU)
                 {
                     for (int i = 0; i < NUM_RFU; i++)
                     {

@@ -364,7 +364,7 @@ namespace VELRABEX.DevicePlugIn
 		} 
 		public SceneStep StepFunction
 		{
-			get { return m_step; }
+			get { SceneStep step = m_step; step.Value = (SNVT_scene[])m_step.Value.Clone(); return step; }
 			set
 			{
                 if (m_step.Compare(value))
@@ -388,12 +388,10 @@ namespace VELRABEX.DevicePlugIn
 		}
         public byte[] RFU
         {
-            get { return m_rfu; }
+            get { return (byte[])m_rfu.Clone(); }
             set
             {
-                // This checks the stored array rather than the incoming one; a value shorter than
-                // NUM_RFU throws IndexOutOfRangeException.
-                if (m_rfu.Length == NUM_RFU)
+                if (value.Length == NUM_RFU)
                 {
                     for (int i = 0; i < NUM_RFU; i++)
                     {

@@ -400,7 +400,7 @@ namespace VELRABEX.DevicePlugIn
         /// </summary>		
         public SettingStep StepFunction
         {
-            get {return m_step;}
+            get {SettingStep step = m_step; step.Value = (SNVT_setting[])m_step.Value.Clone(); return step;}
             set {if(m_step.Compare(value))
                  {m_step = value; m_save = true;}}
         }
@@ -420,13 +420,12 @@ namespace VELRABEX.DevicePlugIn
         /// </summary>
         public byte[] RFU
         {
-            get{return m_rfu;}
+            get{return (byte[])m_rfu.Clone();}
             set
             {
-                // The length check is on the stored array, not on value; value must hold at least
-                // NUM_RFU bytes, and it is copied over the stored array as a whole on the first
-                // differing byte.
-                if(m_rfu.Length == NUM_RFU)
+                // value must hold NUM_RFU bytes; it is copied over the stored array as a whole on
+                // the first differing byte.
+                if(value.Length == NUM_RFU)
                 {
                     for(int i=0;i<NUM_RFU;i++)
                     {

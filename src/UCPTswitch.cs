@@ -356,7 +356,7 @@ namespace VELRABEX.DevicePlugIn
         /// </summary>		
         public SwitchStep StepFunction
         {
-            get {return m_step;}
+            get {SwitchStep step = m_step; step.Value = (SNVT_switch[])m_step.Value.Clone(); return step;}
             set {if(m_step.Compare(value))
                  {m_step = value; m_save = true;}}
         }
@@ -376,13 +376,12 @@ namespace VELRABEX.DevicePlugIn
         /// </summary>
         public byte[] RFU
         {
-            get {return m_rfu;}
+            get {return (byte[])m_rfu.Clone();}
             set
             {
-                // The length check is on the stored array, not on value; value must hold at least
-                // NUM_RFU bytes, and it is copied over the stored array as a whole on the first
-                // differing byte.
-                if(m_rfu.Length == NUM_RFU)
+                // value must hold NUM_RFU bytes; it is copied over the stored array as a whole on
+                // the first differing byte.
+                if(value.Length == NUM_RFU)
                 {
                     for(int i=0;i<NUM_RFU;i++)
                     {

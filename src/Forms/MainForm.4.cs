@@ -45,6 +45,7 @@ namespace VELRABEX.DevicePlugIn.Forms
                     InitControls();
                 }
                 catch { }
+                frmKeyboardSelection.Dispose();
             }
         }
 
@@ -98,6 +99,7 @@ namespace VELRABEX.DevicePlugIn.Forms
                 cpOccupancy[key].CopyFrom(frmDetail.cpOccupancy);
                 cpMsg[key].CopyFrom(frmDetail.cpMsg);
             }
+            frmDetail.Dispose();
         }
 
         private void btnKeyLed_MouseUp(System.Object sender, MouseEventArgs e)

@@ -255,6 +255,60 @@ namespace VELRABEX.DevicePlugIn.Tests
         }
 
         [Fact]
+        public void ArraysEditedInPlace_AreMarkedAndStayApartFromCopies()
+        {
+            using (TestNetwork net = new TestNetwork())
+            {
+                UCPTmsg msg = new UCPTmsg(net.System, net.Switch(0), true);
+                UCPTmsg.MsgOut m = msg.BtnPressed;
+                m.Data[0] = 1;
+                msg.BtnPressed = m;
+                Assert.True(msg.NeedToSave());
+
+                UCPTswitch sw = new UCPTswitch(net.System, net.Switch(0), true);
+                UCPTswitch.SwitchStep swStep = sw.StepFunction;
+                swStep.Value[0].State = 1;
+                sw.StepFunction = swStep;
+                Assert.True(sw.NeedToSave());
+                // A copy keeps its steps when the original loads others.
+                UCPTswitch swCopy = new UCPTswitch(net.System, net.Switch(1), false);
+                swCopy.CopyFrom(sw);
+                sw.Load(null);
+                Assert.Equal(1, swCopy.StepFunction.Value[0].State);
+
+                UCPTsetting set = new UCPTsetting(net.System, net.Switch(0), true);
+                UCPTsetting.SettingStep setStep = set.StepFunction;
+                setStep.Value[0].Function = 1;
+                set.StepFunction = setStep;
+                Assert.True(set.NeedToSave());
+
+                UCPTscene scene = new UCPTscene(net.System, net.Switch(0), true);
+                UCPTscene.SceneStep sceneStep = scene.StepFunction;
+                sceneStep.Value[0].SceneNr = 1;
+                scene.StepFunction = sceneStep;
+                Assert.True(scene.NeedToSave());
+
+                UCPToccupancy occupancy = new UCPToccupancy(net.System, net.Switch(0), true);
+                UCPToccupancy.OccupancyStep occupancyStep = occupancy.StepFunction;
+                occupancyStep.Value[0] = SNVT_occupancy.OC_STANDBY;
+                occupancy.StepFunction = occupancyStep;
+                Assert.True(occupancy.NeedToSave());
+            }
+        }
+
+        [Fact]
+        public void KeyboardModel_NulIsSavedAs255()
+        {
+            using (TestNetwork net = new TestNetwork())
+            {
+                UCPTKeybConfig keyb = new UCPTKeybConfig(net.System, net.Node, true);
+                keyb.KeyboardModel = UCPTKeybConfig.KeybModel.KBM_NUL;
+                Assert.False(keyb.Save());
+                Assert.Equal(255, net.Stored("NodeObject", "UCPTKeybConfig")[0]);
+            }
+        }
+
+        [Fact]
         public void Save_UnreachableDeviceKeepsValueAndReportsTrue()
         {
             using (TestNetwork net = new TestNetwork(reachable: false))
