@@ -35,11 +35,11 @@ namespace VELRABEX.DevicePlugIn
 		/// <param name="ba">Array of bytes. Can be null</param>
 		public override void Load(byte[] ba)
 		{
-			Array WaitArray = (Array)this.m_dp.RawValue;
+			Array RawArray = (Array)this.m_dp.RawValue;
 			if(ba==null)
 			{
-				ba= new byte[WaitArray.Length];
-				WaitArray.CopyTo(ba, 0);
+				ba= new byte[RawArray.Length];
+				RawArray.CopyTo(ba, 0);
 				this.m_save=false;
 			}
 			else

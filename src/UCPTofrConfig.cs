@@ -44,11 +44,11 @@ namespace VELRABEX.DevicePlugIn
 		{
 			// The data point is always read. Its value is used only when no buffer is given, and
 			// in that case the flag stays clean.
-			Array WaitArray = (Array)this.m_dp.RawValue;
+			Array RawArray = (Array)this.m_dp.RawValue;
 			if (ba == null)
 			{
-				ba = new byte[WaitArray.Length];
-				WaitArray.CopyTo(ba, 0);
+				ba = new byte[RawArray.Length];
+				RawArray.CopyTo(ba, 0);
 				this.m_save = false;
 			}
 			else
