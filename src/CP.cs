@@ -523,13 +523,13 @@ namespace VELRABEX.DevicePlugIn
 
 			// Times are in tenths, so byte 15 gives 1.5. The setters keep values below 25.5 so the
 			// byte written stays under 255.
-			m_long_op_timer = Convert.ToDecimal( ba[0] ) / NUM_RFU;
+			m_long_op_timer = Convert.ToDecimal( ba[0] ) / 10;
 			m_lock = ba[1] != 0;
 			m_keypressed = ba[2] != 0;
 			m_led_state = ba[3];
 			m_led_color = ba[4];
-			m_led_blink_on = Convert.ToDecimal( ba[5] ) / NUM_RFU;
-			m_led_blink_off = Convert.ToDecimal( ba[6] ) / NUM_RFU;
+			m_led_blink_on = Convert.ToDecimal( ba[5] ) / 10;
+			m_led_blink_off = Convert.ToDecimal( ba[6] ) / 10;
 			for (int i=0; i<NUM_RFU; i++)
 				m_rfu[i] = ba[7+i];
 		}
@@ -540,7 +540,7 @@ namespace VELRABEX.DevicePlugIn
 			if (m_save)
 			{
 				// The cast truncates, so 1.55 is stored as 15.
-				ba[0] = (byte)(m_long_op_timer * NUM_RFU);
+				ba[0] = (byte)(m_long_op_timer * 10);
 				if ( m_lock )
 					ba[1] = 0x01;
 				else
@@ -551,8 +551,8 @@ namespace VELRABEX.DevicePlugIn
 					ba[2] = 0x00;
 				ba[3] = m_led_state;
 				ba[4] = m_led_color;
-				ba[5] = (byte)(m_led_blink_on * NUM_RFU);
-				ba[6] = (byte)(m_led_blink_off * NUM_RFU);
+				ba[5] = (byte)(m_led_blink_on * 10);
+				ba[6] = (byte)(m_led_blink_off * 10);
 				for (int i=0; i<NUM_RFU; i++)
 					ba[7+i] = m_rfu[i];
 

@@ -16,8 +16,7 @@ namespace VELRABEX.DevicePlugIn
 		/// </summary>
 		private const int CP_LENGHT = 25;
 		/// <summary>
-		/// Used both as the number of reserved bytes and as the time divisor, so changing it alters
-		/// the record layout and the time scaling together.
+		/// Number of reserved bytes.
 		/// </summary>
 		private const int NUM_RFU = 10;
 		private byte m_EnterReqKey;
@@ -71,10 +70,10 @@ namespace VELRABEX.DevicePlugIn
 			this.m_ComeInBuzzer = (ba[5] != 0);
 			// Each time is a big-endian 16-bit count in tenths, e.g. bytes 0x01,0x2C give 300,
 			// which loads as 30.0.
-			this.m_EnterReqTime = (Convert.ToDecimal((256*ba[6])+ba[7])/NUM_RFU);
-			this.m_EnterReqBuzzerTime = (Convert.ToDecimal((256*ba[8])+ba[9])/NUM_RFU);
-			this.m_ComeInTime = (Convert.ToDecimal((256*ba[10])+ba[11])/NUM_RFU);
-			this.m_ComeInBuzzerTime = (Convert.ToDecimal((256*ba[12])+ba[13])/NUM_RFU);
+			this.m_EnterReqTime = (Convert.ToDecimal((256*ba[6])+ba[7])/10);
+			this.m_EnterReqBuzzerTime = (Convert.ToDecimal((256*ba[8])+ba[9])/10);
+			this.m_ComeInTime = (Convert.ToDecimal((256*ba[10])+ba[11])/10);
+			this.m_ComeInBuzzerTime = (Convert.ToDecimal((256*ba[12])+ba[13])/10);
 			this.m_DisableReqWhenBusy = (ba[14] != 0);
 			// The reserved bytes are kept as read so that Save writes them back unchanged. This
 			// assumes the record has at least 25 bytes.
@@ -102,16 +101,16 @@ namespace VELRABEX.DevicePlugIn
 				NewValue[5] = (byte)(this.m_ComeInBuzzer ? 1 : 0);
 				// The high byte holds the count divided by 256. The decimal-to-byte cast truncates
 				// the fraction, e.g. 30.0 gives 300, so this byte is 1.
-				NewValue[6] = (byte)((this.m_EnterReqTime * NUM_RFU) / 256);
+				NewValue[6] = (byte)((this.m_EnterReqTime * 10) / 256);
 				// The low byte holds the count modulo 256, e.g. 300 % 256 = 44. Any fraction finer
 				// than a tenth is dropped by the cast.
-				NewValue[7] = (byte)((this.m_EnterReqTime * NUM_RFU) % 256);
-				NewValue[8] = (byte)((this.m_EnterReqBuzzerTime * NUM_RFU) / 256);
-				NewValue[9] = (byte)((this.m_EnterReqBuzzerTime * NUM_RFU) % 256);
-				NewValue[10] = (byte)((this.m_ComeInTime * NUM_RFU) / 256);
-				NewValue[11] = (byte)((this.m_ComeInTime * NUM_RFU) % 256);
-				NewValue[12] = (byte)((this.m_ComeInBuzzerTime * NUM_RFU) / 256);
-				NewValue[13] = (byte)((this.m_ComeInBuzzerTime * NUM_RFU) % 256);
+				NewValue[7] = (byte)((this.m_EnterReqTime * 10) % 256);
+				NewValue[8] = (byte)((this.m_EnterReqBuzzerTime * 10) / 256);
+				NewValue[9] = (byte)((this.m_EnterReqBuzzerTime * 10) % 256);
+				NewValue[10] = (byte)((this.m_ComeInTime * 10) / 256);
+				NewValue[11] = (byte)((this.m_ComeInTime * 10) % 256);
+				NewValue[12] = (byte)((this.m_ComeInBuzzerTime * 10) / 256);
+				NewValue[13] = (byte)((this.m_ComeInBuzzerTime * 10) % 256);
 				NewValue[14] = (byte)(this.m_DisableReqWhenBusy ? 1 : 0);
 				for(int i = 0; i < NUM_RFU; i++)
 				{

@@ -22,8 +22,7 @@ namespace VELRABEX.DevicePlugIn
         /// </summary>
         private const int CP_LENGHT = 79;
         /// <summary>
-        /// Count of reserved bytes, and also the divisor that scales the 16-bit timer words in Load
-        /// and Save.
+        /// Count of reserved bytes.
         /// </summary>
         private const int NUM_RFU = 10;
         public const int NUM_STEP = 4;
@@ -184,7 +183,7 @@ namespace VELRABEX.DevicePlugIn
 	        m_btn_pressed.Value2.Setting = Convert.ToDecimal(ba[7])/2;
 	        m_btn_pressed.Value2.Rotation = Utility.ConvertToRotation(ba[8],ba[9]);
 	        // Timer is a big-endian word in tenths: bytes 0x00,0x64 give 100, read as 10.0.
-	        m_btn_pressed.Timer = Convert.ToDecimal((ba[10]*256)+ba[11])/NUM_RFU;		
+	        m_btn_pressed.Timer = Convert.ToDecimal((ba[10]*256)+ba[11])/10;		
 	
 	        m_btn_released.Function = ba[12];
 	        m_btn_released.Value1.Function = ba[13];
@@ -193,7 +192,7 @@ namespace VELRABEX.DevicePlugIn
 	        m_btn_released.Value2.Function = ba[17];
 	        m_btn_released.Value2.Setting = Convert.ToDecimal(ba[18])/2;
 	        m_btn_released.Value2.Rotation = Utility.ConvertToRotation(ba[19],ba[20]);
-	        m_btn_released.Timer = Convert.ToDecimal((ba[21]*256)+ba[22])/NUM_RFU;		
+	        m_btn_released.Timer = Convert.ToDecimal((ba[21]*256)+ba[22])/10;		
 	
 	        m_btn_pressed_long.Function = ba[23];
 	        m_btn_pressed_long.Value1.Function = ba[24];
@@ -202,7 +201,7 @@ namespace VELRABEX.DevicePlugIn
 	        m_btn_pressed_long.Value2.Function = ba[28];
 	        m_btn_pressed_long.Value2.Setting = Convert.ToDecimal(ba[29])/2;
 	        m_btn_pressed_long.Value2.Rotation = Utility.ConvertToRotation(ba[30],ba[31]);
-	        m_btn_pressed_long.Timer = Convert.ToDecimal((ba[32]*256)+ba[33])/NUM_RFU;					
+	        m_btn_pressed_long.Timer = Convert.ToDecimal((ba[32]*256)+ba[33])/10;					
 	
 	        m_btn_released_long.Function = ba[34];
 	        m_btn_released_long.Value1.Function = ba[35];
@@ -211,7 +210,7 @@ namespace VELRABEX.DevicePlugIn
 	        m_btn_released_long.Value2.Function = ba[39];
 	        m_btn_released_long.Value2.Setting = Convert.ToDecimal(ba[40])/2;
 	        m_btn_released_long.Value2.Rotation = Utility.ConvertToRotation(ba[41],ba[42]);
-	        m_btn_released_long.Timer = Convert.ToDecimal((ba[43]*256)+ba[44])/NUM_RFU;					
+	        m_btn_released_long.Timer = Convert.ToDecimal((ba[43]*256)+ba[44])/10;					
 	
 	        // Steps take four bytes each from byte 46 on, ending at byte 61 before the LED bytes
 	        // at 62.
@@ -262,8 +261,8 @@ namespace VELRABEX.DevicePlugIn
                 ba[7] = (byte)(m_btn_pressed.Value2.Setting * 2);
                 Utility.ConvertFromRotation(m_btn_pressed.Value2.Rotation,ref ba,8);				
                 // Inverse of the timer decode: 10.0 gives 100, written as 0x00 then 0x64.
-                ba[10] = (byte)((m_btn_pressed.Timer * NUM_RFU) / 256);
-                ba[11] = (byte)((m_btn_pressed.Timer * NUM_RFU) % 256);
+                ba[10] = (byte)((m_btn_pressed.Timer * 10) / 256);
+                ba[11] = (byte)((m_btn_pressed.Timer * 10) % 256);
 
                 ba[12] = m_btn_released.Function;
                 ba[13] = m_btn_released.Value1.Function;
@@ -272,8 +271,8 @@ namespace VELRABEX.DevicePlugIn
                 ba[17] = m_btn_released.Value2.Function;
                 ba[18] = (byte)(m_btn_released.Value2.Setting * 2);
                 Utility.ConvertFromRotation(m_btn_released.Value2.Rotation,ref ba,19);				
-                ba[21] = (byte)((m_btn_released.Timer * NUM_RFU) / 256);
-                ba[22] = (byte)((m_btn_released.Timer * NUM_RFU) % 256);
+                ba[21] = (byte)((m_btn_released.Timer * 10) / 256);
+                ba[22] = (byte)((m_btn_released.Timer * 10) % 256);
 
                 ba[23] = m_btn_pressed_long.Function;
                 ba[24] = m_btn_pressed_long.Value1.Function;
@@ -282,8 +281,8 @@ namespace VELRABEX.DevicePlugIn
                 ba[28] = m_btn_pressed_long.Value2.Function;
                 ba[29] = (byte)(m_btn_pressed_long.Value2.Setting * 2);
                 Utility.ConvertFromRotation(m_btn_pressed_long.Value2.Rotation,ref ba,30);								
-                ba[32] = (byte)((m_btn_pressed_long.Timer * NUM_RFU) / 256);
-                ba[33] = (byte)((m_btn_pressed_long.Timer * NUM_RFU) % 256);	
+                ba[32] = (byte)((m_btn_pressed_long.Timer * 10) / 256);
+                ba[33] = (byte)((m_btn_pressed_long.Timer * 10) % 256);	
 
                 ba[34] = m_btn_released_long.Function;
                 ba[35] = m_btn_released_long.Value1.Function;
@@ -292,8 +291,8 @@ namespace VELRABEX.DevicePlugIn
                 ba[39] = m_btn_released_long.Value2.Function;
                 ba[40] = (byte)(m_btn_released_long.Value2.Setting * 2);
                 Utility.ConvertFromRotation(m_btn_released_long.Value2.Rotation,ref ba,41);								
-                ba[43] = (byte)((m_btn_released_long.Timer * NUM_RFU) / 256);
-                ba[44] = (byte)((m_btn_released_long.Timer * NUM_RFU) % 256);	
+                ba[43] = (byte)((m_btn_released_long.Timer * 10) / 256);
+                ba[44] = (byte)((m_btn_released_long.Timer * 10) % 256);	
 
                 ba[45] = m_step.Count;
                 for(int i=0;i<NUM_STEP;i++)

@@ -18,8 +18,7 @@ namespace VELRABEX.DevicePlugIn
         /// </summary>
         private const int CP_LENGHT = 51;
         /// <summary>
-        /// Count of reserved bytes, and also the divisor that scales the 16-bit timer words in Load
-        /// and Save.
+        /// Count of reserved bytes.
         /// </summary>
         private const int NUM_RFU = 10;
         public const int NUM_STEP = 4;
@@ -170,28 +169,28 @@ namespace VELRABEX.DevicePlugIn
             m_btn_pressed.Value2.Value = Convert.ToDecimal(ba[4])/2;
             m_btn_pressed.Value2.State = ba[5];
             // Timer is a big-endian word in tenths: bytes 0x01,0x2C give 300, read as 30.0.
-            m_btn_pressed.Timer = Convert.ToDecimal((ba[6]*256)+ba[7])/NUM_RFU;
+            m_btn_pressed.Timer = Convert.ToDecimal((ba[6]*256)+ba[7])/10;
 
             m_btn_released.Function = ba[8];
             m_btn_released.Value1.Value = Convert.ToDecimal(ba[9])/2;
             m_btn_released.Value1.State = ba[10];
             m_btn_released.Value2.Value = Convert.ToDecimal(ba[11])/2;
             m_btn_released.Value2.State = ba[12];
-            m_btn_released.Timer = Convert.ToDecimal((ba[13]*256)+ba[14])/NUM_RFU;
+            m_btn_released.Timer = Convert.ToDecimal((ba[13]*256)+ba[14])/10;
 
             m_btn_pressed_long.Function = ba[15];
             m_btn_pressed_long.Value1.Value = Convert.ToDecimal(ba[16])/2;
             m_btn_pressed_long.Value1.State = ba[17];
             m_btn_pressed_long.Value2.Value = Convert.ToDecimal(ba[18])/2;
             m_btn_pressed_long.Value2.State = ba[19];
-            m_btn_pressed_long.Timer = Convert.ToDecimal((ba[20]*256)+ba[21])/NUM_RFU;			
+            m_btn_pressed_long.Timer = Convert.ToDecimal((ba[20]*256)+ba[21])/10;			
 
             m_btn_released_long.Function = ba[22];
             m_btn_released_long.Value1.Value = Convert.ToDecimal(ba[23])/2;
             m_btn_released_long.Value1.State = ba[24];
             m_btn_released_long.Value2.Value = Convert.ToDecimal(ba[25])/2;
             m_btn_released_long.Value2.State = ba[26];
-            m_btn_released_long.Timer = Convert.ToDecimal((ba[27]*256)+ba[28])/NUM_RFU;			
+            m_btn_released_long.Timer = Convert.ToDecimal((ba[27]*256)+ba[28])/10;			
 
             // Steps take two bytes each from byte 30 on, ending at byte 37 before the LED bytes at
             // 38.
@@ -232,32 +231,32 @@ namespace VELRABEX.DevicePlugIn
                 ba[4] = (byte)(m_btn_pressed.Value2.Value * 2);
                 ba[5] = m_btn_pressed.Value2.State;
                 // Inverse of the timer decode: 30.0 gives 300, written as 0x01 then 0x2C.
-                ba[6] = (byte)((m_btn_pressed.Timer * NUM_RFU) / 256);
-                ba[7] = (byte)((m_btn_pressed.Timer * NUM_RFU) % 256);
+                ba[6] = (byte)((m_btn_pressed.Timer * 10) / 256);
+                ba[7] = (byte)((m_btn_pressed.Timer * 10) % 256);
 
                 ba[8] = m_btn_released.Function;
                 ba[9] = (byte)(m_btn_released.Value1.Value * 2);
                 ba[10] = m_btn_released.Value1.State;
                 ba[11] = (byte)(m_btn_released.Value2.Value * 2);
                 ba[12] = m_btn_released.Value2.State;
-                ba[13] = (byte)((m_btn_released.Timer * NUM_RFU) / 256);
-                ba[14] = (byte)((m_btn_released.Timer * NUM_RFU) % 256);
+                ba[13] = (byte)((m_btn_released.Timer * 10) / 256);
+                ba[14] = (byte)((m_btn_released.Timer * 10) % 256);
 
                 ba[15] = m_btn_pressed_long.Function;
                 ba[16] = (byte)(m_btn_pressed_long.Value1.Value * 2);
                 ba[17] = m_btn_pressed_long.Value1.State;
                 ba[18] = (byte)(m_btn_pressed_long.Value2.Value * 2);
                 ba[19] = m_btn_pressed_long.Value2.State;
-                ba[20] = (byte)((m_btn_pressed_long.Timer * NUM_RFU) / 256);
-                ba[21] = (byte)((m_btn_pressed_long.Timer * NUM_RFU) % 256);				
+                ba[20] = (byte)((m_btn_pressed_long.Timer * 10) / 256);
+                ba[21] = (byte)((m_btn_pressed_long.Timer * 10) % 256);				
 
                 ba[22] = m_btn_released_long.Function;
                 ba[23] = (byte)(m_btn_released_long.Value1.Value * 2);
                 ba[24] = m_btn_released_long.Value1.State;
                 ba[25] = (byte)(m_btn_released_long.Value2.Value * 2);
                 ba[26] = m_btn_released_long.Value2.State;
-                ba[27] = (byte)((m_btn_released_long.Timer * NUM_RFU) / 256);
-                ba[28] = (byte)((m_btn_released_long.Timer * NUM_RFU) % 256);				
+                ba[27] = (byte)((m_btn_released_long.Timer * 10) / 256);
+                ba[28] = (byte)((m_btn_released_long.Timer * 10) % 256);				
 
                 ba[29] = m_step.Count;
                 for(int i=0;i<NUM_STEP;i++)
