@@ -25,7 +25,7 @@ namespace VELRABEX.DevicePlugIn
 
 		public abstract void			Load( byte[] ba );
 		public abstract bool			Save();
-		public virtual byte[]	GetRowBytes()
+		public virtual byte[]	GetRawBytes()
 		{
 			// RawValue comes back as an untyped array; copying it gives a byte array of the same
 			// length.
@@ -121,7 +121,7 @@ namespace VELRABEX.DevicePlugIn
 	/// </summary>
 	public class SCPTclOffDelay: CP
 	{
-		const int	CP_LENGHT			= 2;
+		const int	CP_LENGTH			= 2;
 
 		private decimal				m_value;
 
@@ -202,7 +202,7 @@ namespace VELRABEX.DevicePlugIn
 	/// </summary>
 	public class SCPTclOnDelay: CP
 	{
-		const int	CP_LENGHT			= 2;
+		const int	CP_LENGTH			= 2;
 
 		private decimal				m_value;
 
@@ -275,7 +275,7 @@ namespace VELRABEX.DevicePlugIn
 	/// </summary>
 	public class UCPTKeybConfig : VELRABEX.DevicePlugIn.CP
 	{
-		const int	CP_LENGHT			= 3;
+		const int	CP_LENGTH			= 3;
 
 		public enum KeybModel
 		{
@@ -396,7 +396,7 @@ namespace VELRABEX.DevicePlugIn
 	/// </summary>
 	public class UCPTbrightness : VELRABEX.DevicePlugIn.CP
 	{
-		const int	CP_LENGHT			= 2;
+		const int	CP_LENGTH			= 2;
 		private decimal				m_normal_brightness;
 		private decimal				m_low_brightness;
 
@@ -476,7 +476,7 @@ namespace VELRABEX.DevicePlugIn
 	/// </summary>
 	public class UCPTledbutton : CP
 	{
-		const int	CP_LENGHT			= 17;
+		const int	CP_LENGTH			= 17;
 		const int	NUM_RFU				= 10;
 
 		private decimal				m_long_op_timer;
@@ -536,7 +536,7 @@ namespace VELRABEX.DevicePlugIn
 		public override bool Save()
 		{
 			bool save_next = false;
-			byte[] ba = new byte[CP_LENGHT];
+			byte[] ba = new byte[CP_LENGTH];
 			if (m_save)
 			{
 				// The cast truncates, so 1.55 is stored as 15.

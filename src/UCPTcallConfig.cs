@@ -14,7 +14,7 @@ namespace VELRABEX.DevicePlugIn
 		/// The device record is 22 bytes: six value and state pairs at offsets 0 to 11, then ten
 		/// reserved bytes at offsets 12 to 21.
 		/// </summary>
-		private const int CP_LENGHT = 22;
+		private const int CP_LENGTH = 22;
 		private const int NUM_RFU = 10;
 		private Fb m_CallFb;
 		private Fb m_BuzzerFb;
@@ -76,7 +76,7 @@ namespace VELRABEX.DevicePlugIn
 			bool CommErr = false;
 			if(this.m_save)
 			{
-				byte[] NewValue = new byte[CP_LENGHT];
+				byte[] NewValue = new byte[CP_LENGTH];
 				// The value is doubled back to half units. The byte cast truncates, so 100.2 is
 				// written as 200 and read back as 100.0.
 				NewValue[0] = (byte)(this.m_CallFb.OnCall.Value*2);

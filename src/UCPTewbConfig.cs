@@ -14,7 +14,7 @@ namespace VELRABEX.DevicePlugIn
 		/// The device record is 25 bytes: 15 bytes of settings at offsets 0 to 14, then the
 		/// reserved bytes at offsets 15 to 24.
 		/// </summary>
-		private const int CP_LENGHT = 25;
+		private const int CP_LENGTH = 25;
 		/// <summary>
 		/// Number of reserved bytes.
 		/// </summary>
@@ -92,7 +92,7 @@ namespace VELRABEX.DevicePlugIn
 			bool CommErr = false;
 			if(this.m_save)
 			{
-				byte[] NewValue = new byte[CP_LENGHT];
+				byte[] NewValue = new byte[CP_LENGTH];
 				NewValue[0] = this.m_EnterReqKey;
 				NewValue[1] = this.m_ComeInLed;
 				NewValue[2] = this.m_WaitLed;

@@ -17,7 +17,7 @@ namespace VELRABEX.DevicePlugIn
         /// 1 tag byte + 4 × 17 = 69: Enabled, MsgCode, 2 selector bytes, 4 group bytes, MsgType and
         /// 8 data bytes.
         /// </summary>
-        private const int CP_LENGHT = 69;
+        private const int CP_LENGTH = 69;
         public const int NUM_GROUP = 4;
         public const int NUM_DATA = 8;
 		
@@ -186,7 +186,7 @@ namespace VELRABEX.DevicePlugIn
 
             if (m_save)
             {
-                byte[] ba = new byte[CP_LENGHT];
+                byte[] ba = new byte[CP_LENGTH];
                 int i;
 
 				// variabili ---> array di byte CP

@@ -16,7 +16,7 @@ namespace VELRABEX.DevicePlugIn
         /// The layout fills offsets 0 to 40: four 5-byte actions, the count and 4 steps, 5 LED
         /// bytes and 10 reserved bytes.
         /// </summary>
-        private const int CP_LENGHT = 41;
+        private const int CP_LENGTH = 41;
         private const int NUM_RFU = 10;
         public const int NUM_STEP = 4;
 
@@ -199,7 +199,7 @@ namespace VELRABEX.DevicePlugIn
 
             if (m_save)
             {
-                byte[] ba = new byte[CP_LENGHT];
+                byte[] ba = new byte[CP_LENGTH];
 
 				// variabili ---> array di byte CP
 

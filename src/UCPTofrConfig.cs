@@ -14,7 +14,7 @@ namespace VELRABEX.DevicePlugIn
 		/// The device record is 19 bytes: nine key and LED bytes at offsets 0 to 8, then ten
 		/// reserved bytes at offsets 9 to 18.
 		/// </summary>
-		private const int CP_LENGHT = 19;
+		private const int CP_LENGTH = 19;
 		private const int NUM_RFU = 10;
 		private byte m_FreeLed;
 		private byte m_OccupiedLed;
@@ -81,7 +81,7 @@ namespace VELRABEX.DevicePlugIn
 			bool CommErr = false;
 			if (this.m_save)
 			{
-				byte[] NewValue = new byte[CP_LENGHT];
+				byte[] NewValue = new byte[CP_LENGTH];
 				NewValue[0] = this.m_FreeLed;
 				NewValue[1] = this.m_OccupiedLed;
 				NewValue[2] = this.m_ReservedLed;

@@ -8,7 +8,7 @@ using Echelon.LNS.Interop;
 namespace VELRABEX.DevicePlugIn
 {
     /// <summary>
-    /// Exchanges the scene settings with the node as a fixed CP_LENGHT byte block; Load and Save
+    /// Exchanges the scene settings with the node as a fixed CP_LENGTH byte block; Load and Save
     /// must use the same offsets.
     /// </summary>
     public class UCPTscene : CP
@@ -16,7 +16,7 @@ namespace VELRABEX.DevicePlugIn
         /// <summary>
         /// The layout fills offsets 0 to 51, so the 52-byte block has no spare bytes.
         /// </summary>
-        private const int CP_LENGHT = 52;
+        private const int CP_LENGTH = 52;
         private const int NUM_RFU = 10;
     	/// <summary>
     	/// Four steps, stored as Function and SceneNr byte pairs at offsets 30 to 37.
@@ -220,7 +220,7 @@ namespace VELRABEX.DevicePlugIn
             // Nothing is written unless a setter or Load flagged a change.
             if (m_save)
             {
-                byte[] ba = new byte[CP_LENGHT];
+                byte[] ba = new byte[CP_LENGTH];
 
 				// variabili ---> array di byte CP
 

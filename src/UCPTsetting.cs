@@ -20,7 +20,7 @@ namespace VELRABEX.DevicePlugIn
         /// Size of the packed record: 1 index byte, four 11-byte buttons, 1 step count, 4 four-byte
         /// steps, 7 LED bytes and 10 reserved bytes, 1+44+1+16+7+10 = 79.
         /// </summary>
-        private const int CP_LENGHT = 79;
+        private const int CP_LENGTH = 79;
         /// <summary>
         /// Count of reserved bytes.
         /// </summary>
@@ -245,7 +245,7 @@ namespace VELRABEX.DevicePlugIn
             bool timeout = false;
             if (m_save)
             {
-                byte[] ba = new byte[CP_LENGHT];
+                byte[] ba = new byte[CP_LENGTH];
     			
                 ba[0] = m_obj_index;
 

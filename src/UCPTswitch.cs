@@ -16,7 +16,7 @@ namespace VELRABEX.DevicePlugIn
         /// Size of the packed record Save writes: 1 index byte, four 7-byte buttons, 1 step count,
         /// 4 two-byte steps, 3 LED bytes and 10 reserved bytes, 1+28+1+8+3+10 = 51.
         /// </summary>
-        private const int CP_LENGHT = 51;
+        private const int CP_LENGTH = 51;
         /// <summary>
         /// Count of reserved bytes.
         /// </summary>
@@ -220,7 +220,7 @@ namespace VELRABEX.DevicePlugIn
             bool timeout = false;
             if (m_save)
             {
-                byte[] ba = new byte[CP_LENGHT];
+                byte[] ba = new byte[CP_LENGTH];
     			
                 ba[0] = m_obj_index;
 

@@ -342,7 +342,7 @@ namespace VELRABEX.DevicePlugIn.Forms
                     Update();
                     for (cnt = 0; cnt < NUM_SWITCH; cnt++)
                     {
-                        // Each switch page is loaded before serializing so GetRowBytes has data
+                        // Each switch page is loaded before serializing so GetRawBytes has data
                         // for every switch, not just the ones opened in the editor.
                         LoadSwitchCP(cnt, true);
                         // Integer percentage; with NUM_SWITCH of 3 it steps 33, 66, 100, so the
@@ -368,12 +368,12 @@ namespace VELRABEX.DevicePlugIn.Forms
                     element = xmldoc.CreateElement("Control");
                     subelement = xmldoc.CreateElement("UCPTKeybConfig");
                     attrib = xmldoc.CreateNode(XmlNodeType.Attribute, "Value", "");
-                    attrib.Value = Utility.RawByteToString(cpKeybConfig.GetRowBytes());
+                    attrib.Value = Utility.RawByteToString(cpKeybConfig.GetRawBytes());
                     subelement.Attributes.SetNamedItem(attrib);
                     element.AppendChild(subelement);
                     subelement = xmldoc.CreateElement("UCPTbrightness");
                     attrib = xmldoc.CreateNode(XmlNodeType.Attribute, "Value", "");
-                    attrib.Value = Utility.RawByteToString(cpBrightness.GetRowBytes());
+                    attrib.Value = Utility.RawByteToString(cpBrightness.GetRawBytes());
                     subelement.Attributes.SetNamedItem(attrib);
                     element.AppendChild(subelement);
                     root.AppendChild(element);
@@ -381,12 +381,12 @@ namespace VELRABEX.DevicePlugIn.Forms
                     element = xmldoc.CreateElement("Buzzer");
                     subelement = xmldoc.CreateElement("SCPTclOnDelay");
                     attrib = xmldoc.CreateNode(XmlNodeType.Attribute, "Value", "");
-                    attrib.Value = Utility.RawByteToString(cpBuzzerOn.GetRowBytes());
+                    attrib.Value = Utility.RawByteToString(cpBuzzerOn.GetRawBytes());
                     subelement.Attributes.SetNamedItem(attrib);
                     element.AppendChild(subelement);
                     subelement = xmldoc.CreateElement("SCPTclOffDelay");
                     attrib = xmldoc.CreateNode(XmlNodeType.Attribute, "Value", "");
-                    attrib.Value = Utility.RawByteToString(cpBuzzerOff.GetRowBytes());
+                    attrib.Value = Utility.RawByteToString(cpBuzzerOff.GetRawBytes());
                     subelement.Attributes.SetNamedItem(attrib);
                     element.AppendChild(subelement);
                     root.AppendChild(element);
@@ -400,37 +400,37 @@ namespace VELRABEX.DevicePlugIn.Forms
                         element = xmldoc.CreateElement("Switch-" + index.ToString());
                         subelement = xmldoc.CreateElement("UCPTledbutton");
                         attrib = xmldoc.CreateNode(XmlNodeType.Attribute, "Value", "");
-                        attrib.Value = Utility.RawByteToString(cpLedButton[index].GetRowBytes());
+                        attrib.Value = Utility.RawByteToString(cpLedButton[index].GetRawBytes());
                         subelement.Attributes.SetNamedItem(attrib);
                         element.AppendChild(subelement);
 
                         subelement = xmldoc.CreateElement("UCPTswitch");
                         attrib = xmldoc.CreateNode(XmlNodeType.Attribute, "Value", "");
-                        attrib.Value = Utility.RawByteToString(cpSwitch[index].GetRowBytes());
+                        attrib.Value = Utility.RawByteToString(cpSwitch[index].GetRawBytes());
                         subelement.Attributes.SetNamedItem(attrib);
                         element.AppendChild(subelement);
 
                         subelement = xmldoc.CreateElement("UCPTsetting");
                         attrib = xmldoc.CreateNode(XmlNodeType.Attribute, "Value", "");
-                        attrib.Value = Utility.RawByteToString(cpSetting[index].GetRowBytes());
+                        attrib.Value = Utility.RawByteToString(cpSetting[index].GetRawBytes());
                         subelement.Attributes.SetNamedItem(attrib);
                         element.AppendChild(subelement);
 
                         subelement = xmldoc.CreateElement("UCPTscene");
                         attrib = xmldoc.CreateNode(XmlNodeType.Attribute, "Value", "");
-                        attrib.Value = Utility.RawByteToString(cpScene[index].GetRowBytes());
+                        attrib.Value = Utility.RawByteToString(cpScene[index].GetRawBytes());
                         subelement.Attributes.SetNamedItem(attrib);
                         element.AppendChild(subelement);
 
                         subelement = xmldoc.CreateElement("UCPToccupancy");
                         attrib = xmldoc.CreateNode(XmlNodeType.Attribute, "Value", "");
-                        attrib.Value = Utility.RawByteToString(cpOccupancy[index].GetRowBytes());
+                        attrib.Value = Utility.RawByteToString(cpOccupancy[index].GetRawBytes());
                         subelement.Attributes.SetNamedItem(attrib);
                         element.AppendChild(subelement);
 
                         subelement = xmldoc.CreateElement("UCPTmsg");
                         attrib = xmldoc.CreateNode(XmlNodeType.Attribute, "Value", "");
-                        attrib.Value = Utility.RawByteToString(cpMsg[index].GetRowBytes());
+                        attrib.Value = Utility.RawByteToString(cpMsg[index].GetRawBytes());
                         subelement.Attributes.SetNamedItem(attrib);
                         element.AppendChild(subelement);
 
@@ -441,7 +441,7 @@ namespace VELRABEX.DevicePlugIn.Forms
                     element = xmldoc.CreateElement("EWB");
                     subelement = xmldoc.CreateElement("UCPTewb");
                     attrib = xmldoc.CreateNode(XmlNodeType.Attribute, "Value", "");
-                    attrib.Value = Utility.RawByteToString(cpEWB.GetRowBytes());
+                    attrib.Value = Utility.RawByteToString(cpEWB.GetRawBytes());
                     subelement.Attributes.SetNamedItem(attrib);
                     element.AppendChild(subelement);
                     root.AppendChild(element);
@@ -449,7 +449,7 @@ namespace VELRABEX.DevicePlugIn.Forms
                     element = xmldoc.CreateElement("OFR");
                     subelement = xmldoc.CreateElement("UCPTofr");
                     attrib = xmldoc.CreateNode(XmlNodeType.Attribute, "Value", "");
-                    attrib.Value = Utility.RawByteToString(cpOFR.GetRowBytes());
+                    attrib.Value = Utility.RawByteToString(cpOFR.GetRawBytes());
                     subelement.Attributes.SetNamedItem(attrib);
                     element.AppendChild(subelement);
                     root.AppendChild(element);
@@ -457,7 +457,7 @@ namespace VELRABEX.DevicePlugIn.Forms
                     element = xmldoc.CreateElement("CALL");
                     subelement = xmldoc.CreateElement("UCPTcall");
                     attrib = xmldoc.CreateNode(XmlNodeType.Attribute, "Value", "");
-                    attrib.Value = Utility.RawByteToString(cpCALL.GetRowBytes());
+                    attrib.Value = Utility.RawByteToString(cpCALL.GetRawBytes());
                     subelement.Attributes.SetNamedItem(attrib);
                     element.AppendChild(subelement);
                     root.AppendChild(element);
