@@ -336,8 +336,8 @@ namespace VELRABEX.DevicePlugIn
 			{
 				// KBM_NUL (-1) is written as byte 255.
 				ba[0] = unchecked((byte)m_keyb_model);
-				ba[1] = Convert.ToByte(m_keyb_type[0]);
-				ba[2] = Convert.ToByte(m_keyb_type[1]);
+				ba[1] = m_keyb_type[0];
+				ba[2] = m_keyb_type[1];
 
 				try
 				{

@@ -287,7 +287,7 @@ namespace VELRABEX.DevicePlugIn.Forms
 					UCPTswitch.SwitchBtn onReleasedLong = cpSwitch.BtnReleasedLong;
 					// The step object is built new with four slots. All four values are written
 					// even when Count is smaller.
-					UCPTswitch.SwitchStep stepFunction = new UCPTswitch.SwitchStep(4);
+					UCPTswitch.SwitchStep stepFunction = new UCPTswitch.SwitchStep(UCPTswitch.NUM_STEP);
 					UCPTswitch.SwitchLed ledState = cpSwitch.LedState;
 
 					// The object index is saved along with the button data on every change.
@@ -338,7 +338,7 @@ namespace VELRABEX.DevicePlugIn.Forms
 					UCPTsetting.SettingBtn onReleased = cpSetting.BtnReleased;
 					UCPTsetting.SettingBtn onPressedLong = cpSetting.BtnPressedLong;
 					UCPTsetting.SettingBtn onReleasedLong = cpSetting.BtnReleasedLong;
-					UCPTsetting.SettingStep stepFunction = new UCPTsetting.SettingStep(4);
+					UCPTsetting.SettingStep stepFunction = new UCPTsetting.SettingStep(UCPTsetting.NUM_STEP);
 					UCPTsetting.SettingLed ledState = cpSetting.LedState;
 
 					cpSetting.ObjIndex = Utility.GetComboBox(cbObjectIndex);
@@ -391,7 +391,7 @@ namespace VELRABEX.DevicePlugIn.Forms
 					UCPTscene.SceneBtn onReleased = cpScene.BtnReleased;
 					UCPTscene.SceneBtn onPressedLong = cpScene.BtnPressedLong;
 					UCPTscene.SceneBtn onReleasedLong = cpScene.BtnReleasedLong;
-					UCPTscene.SceneStep stepFunction = new UCPTscene.SceneStep(4);
+					UCPTscene.SceneStep stepFunction = new UCPTscene.SceneStep(UCPTscene.NUM_STEP);
 					UCPTscene.SceneLed ledState = cpScene.LedState;
 
 					cpScene.ObjIndex = Utility.GetComboBox(cbObjectIndex);
@@ -440,7 +440,7 @@ namespace VELRABEX.DevicePlugIn.Forms
 					UCPToccupancy.OccupancyBtn onReleased = cpOccupancy.BtnReleased;
 					UCPToccupancy.OccupancyBtn onPressedLong = cpOccupancy.BtnPressedLong;
 					UCPToccupancy.OccupancyBtn onReleasedLong = cpOccupancy.BtnReleasedLong;
-					UCPToccupancy.OccupancyStep stepFunction = new UCPToccupancy.OccupancyStep(4);
+					UCPToccupancy.OccupancyStep stepFunction = new UCPToccupancy.OccupancyStep(UCPToccupancy.NUM_STEP);
 					UCPToccupancy.OccupancyLed ledState = cpOccupancy.LedState;
 
 					cpOccupancy.ObjIndex = Utility.GetComboBox(cbObjectIndex);

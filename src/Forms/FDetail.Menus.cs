@@ -396,23 +396,23 @@ namespace VELRABEX.DevicePlugIn.Forms
             if (TabControlMenu.SelectedTabPage == xtpMenuSwitch)
             { // Configuration Switch: Default+ON+OFF -> Press Short=(1,100) Release LongDelay=(0) LongStep=(255)
                 UCPTswitch.SwitchBtn btn_conf = new UCPTswitch.SwitchBtn();
-                UCPTswitch.SwitchStep step_conf = new UCPTswitch.SwitchStep(4);
+                UCPTswitch.SwitchStep step_conf = new UCPTswitch.SwitchStep(UCPTswitch.NUM_STEP);
                 UCPTswitch.SwitchLed led_conf = new UCPTswitch.SwitchLed();
 
                 // The preset binds the object to this button's own index, and m_btn_id must fit in
                 // a byte.
                 cpSwitch.ObjIndex = (byte)m_btn_id;
                 btn_conf.Function = 0;
-                btn_conf.Value1.State = 1; btn_conf.Value1.Value = (decimal)100;
-                btn_conf.Value2.State = 0; btn_conf.Value2.Value = (decimal)0;
-                btn_conf.Timer = (decimal)0;
+                btn_conf.Value1.State = 1; btn_conf.Value1.Value = 100;
+                btn_conf.Value2.State = 0; btn_conf.Value2.Value = 0;
+                btn_conf.Timer = 0;
                 cpSwitch.BtnPressed = btn_conf;
 
                 // After the pressed configuration is stored, Value1 is cleared to state 0, value
                 // 0. Released and long released receive the cleared values, and long pressed
                 // differs from them only in its NUL function. The order of these assignments and
                 // edits decides what each press type gets.
-                btn_conf.Value1.State = 0; btn_conf.Value1.Value = (decimal)0;
+                btn_conf.Value1.State = 0; btn_conf.Value1.Value = 0;
                 cpSwitch.BtnReleased = btn_conf;
                 cpSwitch.BtnReleasedLong = btn_conf;
                 btn_conf.Function = SNVT_switch.BTNFUNC_NUL;
@@ -421,10 +421,10 @@ namespace VELRABEX.DevicePlugIn.Forms
                 // A step count of 0 goes with four slots cleared to zero, so the page always has
                 // four step values to show.
                 step_conf.Count = 0;
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < UCPTswitch.NUM_STEP; i++)
                 {
                     step_conf.Value[i].State = 0;
-                    step_conf.Value[i].Value = (decimal)0;
+                    step_conf.Value[i].Value = 0;
                 }
                 cpSwitch.StepFunction = step_conf;
 
@@ -438,27 +438,27 @@ namespace VELRABEX.DevicePlugIn.Forms
             else if (TabControlMenu.SelectedTabPage == xtpMenuSetting)
             {
                 UCPTsetting.SettingBtn btn_conf = new UCPTsetting.SettingBtn();
-                UCPTsetting.SettingStep step_conf = new UCPTsetting.SettingStep(4);
+                UCPTsetting.SettingStep step_conf = new UCPTsetting.SettingStep(UCPTsetting.NUM_STEP);
                 UCPTsetting.SettingLed led_conf = new UCPTsetting.SettingLed();
 
                 // The Default preset for Setting gives every press type the same NUL
                 // configuration.
                 cpSetting.ObjIndex = (byte)m_btn_id;
                 btn_conf.Function = SNVT_setting.SETTINGFUNC_NUL;
-                btn_conf.Value1.Function = SNVT_setting.SETTINGBTNFUNC_NUL; btn_conf.Value1.Setting = (decimal)0; btn_conf.Value1.Rotation = (decimal)0;
-                btn_conf.Value2.Function = SNVT_setting.SETTINGBTNFUNC_NUL; btn_conf.Value2.Setting = (decimal)0; btn_conf.Value2.Rotation = (decimal)0;
-                btn_conf.Timer = (decimal)0;
+                btn_conf.Value1.Function = SNVT_setting.SETTINGBTNFUNC_NUL; btn_conf.Value1.Setting = 0; btn_conf.Value1.Rotation = 0;
+                btn_conf.Value2.Function = SNVT_setting.SETTINGBTNFUNC_NUL; btn_conf.Value2.Setting = 0; btn_conf.Value2.Rotation = 0;
+                btn_conf.Timer = 0;
                 cpSetting.BtnPressed = btn_conf;
                 cpSetting.BtnReleased = btn_conf;
                 cpSetting.BtnPressedLong = btn_conf;
                 cpSetting.BtnReleasedLong = btn_conf;
 
                 step_conf.Count = 0;
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < UCPTsetting.NUM_STEP; i++)
                 {
                     step_conf.Value[i].Function = SNVT_setting.SETTINGBTNFUNC_NUL;
-                    step_conf.Value[i].Setting = (decimal)0;
-                    step_conf.Value[i].Rotation = (decimal)0;
+                    step_conf.Value[i].Setting = 0;
+                    step_conf.Value[i].Rotation = 0;
                 }
                 cpSetting.StepFunction = step_conf;
 
@@ -474,7 +474,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             else if (TabControlMenu.SelectedTabPage == xtpMenuScene)
             {
                 UCPTscene.SceneBtn btn_conf = new UCPTscene.SceneBtn();
-                UCPTscene.SceneStep step_conf = new UCPTscene.SceneStep(4);
+                UCPTscene.SceneStep step_conf = new UCPTscene.SceneStep(UCPTscene.NUM_STEP);
                 UCPTscene.SceneLed led_conf = new UCPTscene.SceneLed();
 
                 cpScene.ObjIndex = (byte)m_btn_id;
@@ -483,14 +483,14 @@ namespace VELRABEX.DevicePlugIn.Forms
                 // slots below use 1 as well.
                 btn_conf.Value1.Function = SNVT_scene.SCENEBTNFUNC_NUL; btn_conf.Value1.SceneNr = 1;
                 btn_conf.Value2.Function = SNVT_scene.SCENEBTNFUNC_NUL; btn_conf.Value2.SceneNr = 1;
-                btn_conf.Timer = (decimal)0;
+                btn_conf.Timer = 0;
                 cpScene.BtnPressed = btn_conf;
                 cpScene.BtnReleased = btn_conf;
                 cpScene.BtnPressedLong = btn_conf;
                 cpScene.BtnReleasedLong = btn_conf;
 
                 step_conf.Count = 0;
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < UCPTscene.NUM_STEP; i++)
                 {
                     step_conf.Value[i].Function = SNVT_scene.SCENEBTNFUNC_NUL;
                     step_conf.Value[i].SceneNr = 1;
@@ -505,7 +505,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             else if (TabControlMenu.SelectedTabPage == xtpMenuOccupancy)
             {
                 UCPToccupancy.OccupancyBtn btn_conf = new UCPToccupancy.OccupancyBtn();
-                UCPToccupancy.OccupancyStep step_conf = new UCPToccupancy.OccupancyStep(4);
+                UCPToccupancy.OccupancyStep step_conf = new UCPToccupancy.OccupancyStep(UCPToccupancy.NUM_STEP);
                 UCPToccupancy.OccupancyLed led_conf = new UCPToccupancy.OccupancyLed();
 
                 cpOccupancy.ObjIndex = (byte)m_btn_id;
@@ -514,14 +514,14 @@ namespace VELRABEX.DevicePlugIn.Forms
                 // subfields.
                 btn_conf.Value1 = SNVT_occupancy.OC_NUL;
                 btn_conf.Value2 = SNVT_occupancy.OC_NUL;
-                btn_conf.Timer = (decimal)0;
+                btn_conf.Timer = 0;
                 cpOccupancy.BtnPressed = btn_conf;
                 cpOccupancy.BtnReleased = btn_conf;
                 cpOccupancy.BtnPressedLong = btn_conf;
                 cpOccupancy.BtnReleasedLong = btn_conf;
 
                 step_conf.Count = 0;
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < UCPToccupancy.NUM_STEP; i++)
                 {
                     step_conf.Value[i] = SNVT_occupancy.OC_NUL;
                 }
@@ -544,7 +544,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             if (TabControlMenu.SelectedTabPage == xtpMenuSetting)
             { // Configuration Setting: Sunblind Positioner
                 UCPTsetting.SettingBtn btn_conf = new UCPTsetting.SettingBtn();
-                UCPTsetting.SettingStep step_conf = new UCPTsetting.SettingStep(4);
+                UCPTsetting.SettingStep step_conf = new UCPTsetting.SettingStep(UCPTsetting.NUM_STEP);
                 UCPTsetting.SettingLed led_conf = new UCPTsetting.SettingLed();
 
                 btn_conf.Function = 0;
@@ -554,9 +554,9 @@ namespace VELRABEX.DevicePlugIn.Forms
                 else
                     btn_conf.Value1.Function = 2;
 
-                btn_conf.Value1.Setting = (decimal)0; btn_conf.Value1.Rotation = (decimal)0;
-                btn_conf.Value2.Function = SNVT_setting.SETTINGBTNFUNC_NUL; btn_conf.Value2.Setting = (decimal)0; btn_conf.Value2.Rotation = (decimal)0;
-                btn_conf.Timer = (decimal)0;
+                btn_conf.Value1.Setting = 0; btn_conf.Value1.Rotation = 0;
+                btn_conf.Value2.Function = SNVT_setting.SETTINGBTNFUNC_NUL; btn_conf.Value2.Setting = 0; btn_conf.Value2.Rotation = 0;
+                btn_conf.Timer = 0;
                 cpSetting.BtnPressed = btn_conf;
                 // Released: Function= PositionerStop
                 btn_conf.Value1.Function = 0;
@@ -569,11 +569,11 @@ namespace VELRABEX.DevicePlugIn.Forms
                 cpSetting.BtnPressedLong = btn_conf;
 
                 step_conf.Count = 0;
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < UCPTsetting.NUM_STEP; i++)
                 {
                     step_conf.Value[i].Function = SNVT_setting.SETTINGBTNFUNC_NUL;
-                    step_conf.Value[i].Setting = (decimal)0;
-                    step_conf.Value[i].Rotation = (decimal)0;
+                    step_conf.Value[i].Setting = 0;
+                    step_conf.Value[i].Rotation = 0;
                 }
                 cpSetting.StepFunction = step_conf;
                 led_conf.Nul = SNVT_setting.LEDSTATE_NUL;
@@ -604,44 +604,44 @@ namespace VELRABEX.DevicePlugIn.Forms
             if (TabControlMenu.SelectedTabPage == xtpMenuSwitch)
             {
                 UCPTswitch.SwitchBtn btn_conf = new UCPTswitch.SwitchBtn();
-                UCPTswitch.SwitchStep step_conf = new UCPTswitch.SwitchStep(4);
+                UCPTswitch.SwitchStep step_conf = new UCPTswitch.SwitchStep(UCPTswitch.NUM_STEP);
                 UCPTswitch.SwitchLed led_conf = new UCPTswitch.SwitchLed();
 
                 // On the Switch page the dimmer preset sets the object index to this button. The
                 // Setting branch below leaves the object index unchanged.
                 cpSwitch.ObjIndex = (byte)m_btn_id;
                 btn_conf.Function = SNVT_switch.BTNFUNC_NUL;
-                btn_conf.Value1.State = 0; btn_conf.Value1.Value = (decimal)0;
-                btn_conf.Value2.State = 0; btn_conf.Value2.Value = (decimal)0;
-                btn_conf.Timer = (decimal)0;
+                btn_conf.Value1.State = 0; btn_conf.Value1.Value = 0;
+                btn_conf.Value2.State = 0; btn_conf.Value2.Value = 0;
+                btn_conf.Timer = 0;
                 // A short press does nothing. The dimmer actions are tied to the release and to
                 // the long press types.
                 cpSwitch.BtnPressed = btn_conf;
 
                 btn_conf.Function = 9;
                 // The short release uses function 9 with Value1 set to state 1 and value 127.5.
-                btn_conf.Value1.State = 1; btn_conf.Value1.Value = (decimal)127.5;
-                btn_conf.Value2.State = 0; btn_conf.Value2.Value = (decimal)0;
-                btn_conf.Timer = (decimal)0;
+                btn_conf.Value1.State = 1; btn_conf.Value1.Value = 127.5m;
+                btn_conf.Value2.State = 0; btn_conf.Value2.Value = 0;
+                btn_conf.Timer = 0;
                 cpSwitch.BtnReleased = btn_conf;
 
                 btn_conf.Function = 8;
-                btn_conf.Value1.State = 0; btn_conf.Value1.Value = (decimal)0;
-                btn_conf.Value2.State = 0; btn_conf.Value2.Value = (decimal)0;
+                btn_conf.Value1.State = 0; btn_conf.Value1.Value = 0;
+                btn_conf.Value2.State = 0; btn_conf.Value2.Value = 0;
                 // Only the long press gets a nonzero timer, 5. Long release reuses that
                 // configuration with function 5 and the timer set back to 0.
-                btn_conf.Timer = (decimal)5;
+                btn_conf.Timer = 5;
                 cpSwitch.BtnPressedLong = btn_conf;
 
                 btn_conf.Function = 5;
-                btn_conf.Timer = (decimal)0;
+                btn_conf.Timer = 0;
                 cpSwitch.BtnReleasedLong = btn_conf;
 
                 step_conf.Count = 0;
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < UCPTswitch.NUM_STEP; i++)
                 {
                     step_conf.Value[i].State = 0;
-                    step_conf.Value[i].Value = (decimal)0;
+                    step_conf.Value[i].Value = 0;
                 }
                 cpSwitch.StepFunction = step_conf;
 
@@ -653,13 +653,13 @@ namespace VELRABEX.DevicePlugIn.Forms
             else if (TabControlMenu.SelectedTabPage == xtpMenuSetting)
             {
                 UCPTsetting.SettingBtn btn_conf = new UCPTsetting.SettingBtn();
-                UCPTsetting.SettingStep step_conf = new UCPTsetting.SettingStep(4);
+                UCPTsetting.SettingStep step_conf = new UCPTsetting.SettingStep(UCPTsetting.NUM_STEP);
                 UCPTsetting.SettingLed led_conf = new UCPTsetting.SettingLed();
 
                 btn_conf.Function = SNVT_setting.SETTINGFUNC_NUL;
-                btn_conf.Value1.Function = SNVT_setting.SETTINGBTNFUNC_NUL; btn_conf.Value1.Setting = (decimal)0; btn_conf.Value1.Rotation = (decimal)0;
-                btn_conf.Value2.Function = SNVT_setting.SETTINGBTNFUNC_NUL; btn_conf.Value2.Setting = (decimal)0; btn_conf.Value2.Rotation = (decimal)0;
-                btn_conf.Timer = (decimal)0;
+                btn_conf.Value1.Function = SNVT_setting.SETTINGBTNFUNC_NUL; btn_conf.Value1.Setting = 0; btn_conf.Value1.Rotation = 0;
+                btn_conf.Value2.Function = SNVT_setting.SETTINGBTNFUNC_NUL; btn_conf.Value2.Setting = 0; btn_conf.Value2.Rotation = 0;
+                btn_conf.Timer = 0;
                 cpSetting.BtnPressed = btn_conf;
 
                 // Each press type below changes only the Function fields and keeps the zero
@@ -680,11 +680,11 @@ namespace VELRABEX.DevicePlugIn.Forms
                 cpSetting.BtnReleasedLong = btn_conf;
 
                 step_conf.Count = 0;
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < UCPTsetting.NUM_STEP; i++)
                 {
                     step_conf.Value[i].Function = SNVT_setting.SETTINGBTNFUNC_NUL;
-                    step_conf.Value[i].Setting = (decimal)0;
-                    step_conf.Value[i].Rotation = (decimal)0;
+                    step_conf.Value[i].Setting = 0;
+                    step_conf.Value[i].Rotation = 0;
                 }
                 cpSetting.StepFunction = step_conf;
 

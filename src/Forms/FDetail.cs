@@ -262,7 +262,7 @@ namespace VELRABEX.DevicePlugIn.Forms
                 // Every per-key object below is bound to this one LonMark object, "Switch[n]" with
                 // n the zero-based key id, so key 3 on screen (title shows btn_id + 1 = 4) maps to
                 // "Switch[3]".
-                LcaLonMarkObject obj = (LcaLonMarkObject)main_form.m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Switch[" + m_btn_id.ToString() + "]");
+                LcaLonMarkObject obj = main_form.m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Switch[" + m_btn_id.ToString() + "]");
                 // The false argument is passed the same way to all six controls; keep it
                 // consistent if one of them is changed.
                 cpLedButton = new UCPTledbutton(main_form.m_LcaSystem, obj, false);
@@ -286,7 +286,7 @@ namespace VELRABEX.DevicePlugIn.Forms
                 // The loop assumes exactly 16 keys: the "CopyConfig" category must hold at least
                 // 16 items in order and m_BtnList at least 16 entries, otherwise GetItem or the
                 // index throws and the catch closes the dialog.
-                for (int i = 0; i < 16; i++)
+                for (int i = 0; i < MainForm.NUM_SWITCH; i++)
                 {
                     // The cast requires every item in the "CopyConfig" category to be a
                     // BarButtonItem; another item type throws InvalidCastException.
@@ -305,12 +305,12 @@ namespace VELRABEX.DevicePlugIn.Forms
 
                 // Init: Reset cbObjectIndex and load all Switch[x].Name
                 cbObjectIndex.Properties.Items.Clear();
-                LcaLonMarkObjects objs = (LcaLonMarkObjects)main_form.m_device.Interface.LonMarkObjects;
+                LcaLonMarkObjects objs = main_form.m_device.Interface.LonMarkObjects;
                 // The combo is filled in index order 0 to 15, so its item index equals the Switch
                 // index; a missing "Switch[i]" or a null result would throw and close the dialog.
-                for (int i = 0; i < 16; i++)
+                for (int i = 0; i < MainForm.NUM_SWITCH; i++)
                 {
-                    obj = (LcaLonMarkObject)objs.ItemByProgrammaticName("Switch[" + i.ToString() + "]");
+                    obj = objs.ItemByProgrammaticName("Switch[" + i.ToString() + "]");
                     cbObjectIndex.Properties.Items.Add(obj.Name);
                 }
 

@@ -25,12 +25,12 @@ namespace VELRABEX.DevicePlugIn.Forms
 		#region [Declarations]
 
 			#region [Controls Objects]
-			public					UCPTledbutton[]			cpLedButton				= new UCPTledbutton[16];
-			public					UCPTswitch[]			cpSwitch				= new UCPTswitch[16];
-			public					UCPTsetting[]			cpSetting				= new UCPTsetting[16];
-			public					UCPTscene[]				cpScene					= new UCPTscene[16];
-			public					UCPToccupancy[]			cpOccupancy				= new UCPToccupancy[16];
-			public					UCPTmsg[]				cpMsg					= new UCPTmsg[16];
+			public					UCPTledbutton[]			cpLedButton				= new UCPTledbutton[NUM_SWITCH];
+			public					UCPTswitch[]			cpSwitch				= new UCPTswitch[NUM_SWITCH];
+			public					UCPTsetting[]			cpSetting				= new UCPTsetting[NUM_SWITCH];
+			public					UCPTscene[]				cpScene					= new UCPTscene[NUM_SWITCH];
+			public					UCPToccupancy[]			cpOccupancy				= new UCPToccupancy[NUM_SWITCH];
+			public					UCPTmsg[]				cpMsg					= new UCPTmsg[NUM_SWITCH];
 			#endregion
 	
 			#region [Variables]
@@ -49,8 +49,8 @@ namespace VELRABEX.DevicePlugIn.Forms
 			/// </summary>
 			int[]					BTN_LOCATION_Y			= {  74,  74, 125, 125, 177, 177, 227, 227,
 																313, 313, 363, 363, 416, 416, 467, 467 };
-			int[]					led_timer_cnt			= new int[16];
-			bool[]					led_timer_enable		= new bool[16];
+			int[]					led_timer_cnt			= new int[NUM_SWITCH];
+			bool[]					led_timer_enable		= new bool[NUM_SWITCH];
 			#endregion
 
 		#endregion
@@ -214,21 +214,21 @@ namespace VELRABEX.DevicePlugIn.Forms
 					}
 				}
 			}
-			((SpinEdit)seBuzzerOn).Value			= cpBuzzerOn.Value;
-			((SpinEdit)seBuzzerOff).Value			= cpBuzzerOff.Value;
-			((SpinEdit)seNormalBrightness).Value	= cpBrightness.NormalBrightness;
-			((SpinEdit)seLowBrightness).Value		= cpBrightness.LowBrightness;
+			seBuzzerOn.Value			= cpBuzzerOn.Value;
+			seBuzzerOff.Value			= cpBuzzerOff.Value;
+			seNormalBrightness.Value	= cpBrightness.NormalBrightness;
+			seLowBrightness.Value		= cpBrightness.LowBrightness;
 			Utility.InitComboBoxFunction(cpEWB.EnterReqKey, ref cbEWBEnterReqKey, System.Drawing.Color.Tomato);
 			Utility.InitComboBoxFunction(cpEWB.ComeInLed, ref cbEWBComeInLed, System.Drawing.Color.Tomato);
 			Utility.InitComboBoxFunction(cpEWB.WaitLed, ref cbEWBWaitLed, System.Drawing.Color.Tomato);
 			Utility.InitComboBoxFunction(cpEWB.BusyLed, ref cbEWBBusyLed, System.Drawing.Color.Tomato);
 			Utility.InitComboBoxFunction(cpEWB.AbsentLed, ref cbEWBAbsentLed, System.Drawing.Color.Tomato);
-			((SpinEdit)seEWBComeInTime).Value			= cpEWB.ComeInTime;
-			((SpinEdit)seEWBComeInBuzzerTime).Value		= cpEWB.ComeInBuzzerTime;
-			((SpinEdit)seEWBEnterReqTime).Value			= cpEWB.EnterReqTime;
-			((SpinEdit)seEWBEnterReqBuzzerTime).Value	= cpEWB.EnterReqBuzzerTime;
-			((CheckEdit)ceEWBComeInBuzzer).Checked		= cpEWB.ComeInBuzzer;
-			((CheckEdit)ceEWBDisableReqWhenBusy).Checked= cpEWB.DisableReqWhenBusy;
+			seEWBComeInTime.Value			= cpEWB.ComeInTime;
+			seEWBComeInBuzzerTime.Value		= cpEWB.ComeInBuzzerTime;
+			seEWBEnterReqTime.Value			= cpEWB.EnterReqTime;
+			seEWBEnterReqBuzzerTime.Value	= cpEWB.EnterReqBuzzerTime;
+			ceEWBComeInBuzzer.Checked		= cpEWB.ComeInBuzzer;
+			ceEWBDisableReqWhenBusy.Checked= cpEWB.DisableReqWhenBusy;
 			Utility.InitComboBoxFunction(cpOFR.FreeLed, ref cbOFRFreeLed, System.Drawing.Color.Tomato);
 			Utility.InitComboBoxFunction(cpOFR.OccupiedLed, ref cbOFROccupiedLed, System.Drawing.Color.Tomato);
 			Utility.InitComboBoxFunction(cpOFR.ReservedLed, ref cbOFRReservedLed, System.Drawing.Color.Tomato);
@@ -309,7 +309,7 @@ namespace VELRABEX.DevicePlugIn.Forms
 		/// </summary>
 		public void LoadSwitchCP(int id, bool check)
 		{
-			LcaLonMarkObject lmobj = (LcaLonMarkObject)m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Switch[" + id.ToString() + "]");
+			LcaLonMarkObject lmobj = m_device.Interface.LonMarkObjects.ItemByProgrammaticName("Switch[" + id.ToString() + "]");
 			// id indexes arrays of 16, so it must be below 16.
 			if(!check || (check && cpLedButton[id]==null))
 				cpLedButton[id]			= new UCPTledbutton(m_LcaSystem, lmobj, true);
@@ -638,11 +638,9 @@ namespace VELRABEX.DevicePlugIn.Forms
 
 		private void btnKeyboardModel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			byte oldKeyboardModel = 0;
-			// The Tag of the clicked button holds the code of the model the user picked. Despite
-			// the variable name, it is the newly chosen model.
-			oldKeyboardModel = System.Convert.ToByte(((BarButtonItem)e.Item).Tag);
-			if(oldKeyboardModel != (byte)cpKeybConfig.KeyboardModel)
+			// The Tag of the clicked button holds the code of the model the user picked.
+			byte newKeyboardModel = System.Convert.ToByte(((BarButtonItem)e.Item).Tag);
+			if(newKeyboardModel != (byte)cpKeybConfig.KeyboardModel)
 			{
 				if (XtraMessageBox.Show(PluginCulture.GetString("Msg.ConfirmKeyboardModel", "È stato scelto di modificare il modello di tastiera utilizzato.\nSarà necessario selezionare la tipologia del nuovo modello di tastiera.\n\n Continuare ?"),
 										PluginCulture.GetString("Msg.Confirm", "Conferma"),
@@ -650,17 +648,13 @@ namespace VELRABEX.DevicePlugIn.Forms
 				{
 					MainTabControl.SelectedTabPage = tpKeyLed;
 					btnKeyLed.Down = true;
-					// The model is set to the newly picked one only long enough for SelectKeyboard
-					// to lay out both keyboards for it, with both types reset to 255, then
-					// restored below; the stored model keeps the old value at this point.
-					cpKeybConfig.KeyboardModel = (UCPTKeybConfig.KeybModel)System.Convert.ToByte(((BarButtonItem)e.Item).Tag);
+					// The newly picked model is stored with both types reset to 255 ("not used"),
+					// and both keyboards are laid out for it.
+					cpKeybConfig.KeyboardModel = (UCPTKeybConfig.KeybModel)newKeyboardModel;
 					cpKeybConfig.KeyboardType_1 = 255;
 					cpKeybConfig.KeyboardType_2 = 255;
 					SelectKeyboard(0, cpKeybConfig.KeyboardModel, cpKeybConfig.KeyboardType_1);
 					SelectKeyboard(1, cpKeybConfig.KeyboardModel, cpKeybConfig.KeyboardType_2);
-					// Restoring the old model means KeyboardModel still differs from the new tag,
-					// so the comparison above and InitControls below still see the previous model.
-					cpKeybConfig.KeyboardModel = (UCPTKeybConfig.KeybModel)oldKeyboardModel;
 				}
 				else
 				{

@@ -580,7 +580,7 @@ namespace VELRABEX.DevicePlugIn.Forms
             }
 
             // Any kb other than 0 writes to the second picture box and label.
-            if (kb == (byte)0)
+            if (kb == 0)
             {
                 // keyboardImage can still be null here. Assigning null clears the picture of a
                 // previous layout.
