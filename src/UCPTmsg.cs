@@ -70,20 +70,19 @@ namespace VELRABEX.DevicePlugIn
             /// </summary>
             public bool Compare(MsgOut obj)
             {
-                MsgOut cmp = obj;
-                if (this.Enabled != cmp.Enabled)
+                if (this.Enabled != obj.Enabled)
                     return true;
-                if (this.MsgCode != cmp.MsgCode)
+                if (this.MsgCode != obj.MsgCode)
                     return true;
-                if (this.ObjectSelector != cmp.ObjectSelector)
+                if (this.ObjectSelector != obj.ObjectSelector)
                     return true;
-                if (this.MsgType != cmp.MsgType)
+                if (this.MsgType != obj.MsgType)
                     return true;
                 for (int i = 0; i < NUM_GROUP; i++)
-                    if (this.MsgGroup[i] != cmp.MsgGroup[i])
+                    if (this.MsgGroup[i] != obj.MsgGroup[i])
                         return true;
                 for (int i = 0; i < NUM_DATA; i++)
-                    if (this.Data[i] != cmp.Data[i])
+                    if (this.Data[i] != obj.Data[i])
                         return true;
 
                 return false;

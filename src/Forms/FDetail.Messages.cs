@@ -15,7 +15,7 @@ namespace VELRABEX.DevicePlugIn.Forms
         {
 			// Data gets two 4-byte blocks, at offsets 0 and 4, so it must hold at least 8 bytes;
 			// MsgGroup must hold at least 4.
-			UCPTmsg.MsgOut msg = new UCPTmsg.MsgOut(4, 8);
+			UCPTmsg.MsgOut msg = new UCPTmsg.MsgOut(UCPTmsg.NUM_GROUP, UCPTmsg.NUM_DATA);
             // Nothing is written to cpMsg while init is true.
             if (!init)
             {
@@ -33,7 +33,7 @@ namespace VELRABEX.DevicePlugIn.Forms
                     msg.MsgCode = (byte) seMsgCodeBtnDown.Value;
                     msg.MsgType = (byte) seMsgTypeBtnDown.Value;
                     msg.ObjectSelector = (int) seObjSelBtnDown.Value;
-                    BuildArrayFromText(teMsgGroupBtnDown, 4).CopyTo(msg.MsgGroup, 0);
+                    BuildArrayFromText(teMsgGroupBtnDown, UCPTmsg.NUM_GROUP).CopyTo(msg.MsgGroup, 0);
                     BuildArrayFromText(teMsgData1BtnDown, 4).CopyTo(msg.Data, 0);
                     BuildArrayFromText(teMsgData2BtnDown, 4).CopyTo(msg.Data, 4);
                     cpMsg.BtnPressed = msg;
@@ -46,7 +46,7 @@ namespace VELRABEX.DevicePlugIn.Forms
                     msg.MsgCode = (byte) seMsgCodeBtnUp.Value;
                     msg.MsgType = (byte) seMsgTypeBtnUp.Value;
                     msg.ObjectSelector = (int) seObjSelBtnUp.Value;
-                    BuildArrayFromText(teMsgGroupBtnUp, 4).CopyTo(msg.MsgGroup, 0);
+                    BuildArrayFromText(teMsgGroupBtnUp, UCPTmsg.NUM_GROUP).CopyTo(msg.MsgGroup, 0);
                     BuildArrayFromText(teMsgData1BtnUp, 4).CopyTo(msg.Data, 0);
                     BuildArrayFromText(teMsgData2BtnUp, 4).CopyTo(msg.Data, 4);
                     cpMsg.BtnReleased = msg;
@@ -59,7 +59,7 @@ namespace VELRABEX.DevicePlugIn.Forms
                     msg.MsgCode = (byte) seMsgCodeBtnDownLong.Value;
                     msg.MsgType = (byte) seMsgTypeBtnDownLong.Value;
                     msg.ObjectSelector = (int) seObjSelBtnDownLong.Value;
-                    BuildArrayFromText(teMsgGroupBtnDownLong, 4).CopyTo(msg.MsgGroup, 0);
+                    BuildArrayFromText(teMsgGroupBtnDownLong, UCPTmsg.NUM_GROUP).CopyTo(msg.MsgGroup, 0);
                     BuildArrayFromText(teMsgData1BtnDownLong, 4).CopyTo(msg.Data, 0);
                     BuildArrayFromText(teMsgData2BtnDownLong, 4).CopyTo(msg.Data, 4);
                     cpMsg.BtnPressedLong = msg;
@@ -72,7 +72,7 @@ namespace VELRABEX.DevicePlugIn.Forms
                     msg.MsgCode = (byte) seMsgCodeBtnUpLong.Value;
                     msg.MsgType = (byte) seMsgTypeBtnUpLong.Value;
                     msg.ObjectSelector = (int) seObjSelBtnUpLong.Value;
-                    BuildArrayFromText(teMsgGroupBtnUpLong, 4).CopyTo(msg.MsgGroup, 0);
+                    BuildArrayFromText(teMsgGroupBtnUpLong, UCPTmsg.NUM_GROUP).CopyTo(msg.MsgGroup, 0);
                     BuildArrayFromText(teMsgData1BtnUpLong, 4).CopyTo(msg.Data, 0);
                     BuildArrayFromText(teMsgData2BtnUpLong, 4).CopyTo(msg.Data, 4);
                     cpMsg.BtnReleasedLong = msg;
