@@ -90,14 +90,14 @@ namespace VELRABEX.DevicePlugIn
             }
 			
 			/// <summary>
-			/// Returns true on any difference; the bound of 4 matches NUM_STEP.
+			/// Returns true on any difference.
 			/// </summary>
 			public bool Compare(SettingStep obj)
 			{
 				if(Count != obj.Count)				
 					return true;
                 
-				for (int i = 0; i < 4; i++)				
+				for (int i = 0; i < NUM_STEP; i++)				
 					if (Value[i].Compare(obj.Value[i]))						
 						return true;
 				

@@ -16,7 +16,8 @@ namespace VELRABEX.DevicePlugIn.Forms
         private MainForm main_form;
         private int m_btn_id;
         /// <summary>
-        /// Starts true; the shown code never changes it.
+        /// Starts true, so no change handler writes back before InitControls has filled the
+        /// controls; InitControls sets it while it fills them and clears it when done.
         /// </summary>
         private bool init = true;
 

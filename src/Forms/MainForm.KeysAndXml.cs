@@ -185,7 +185,6 @@ namespace VELRABEX.DevicePlugIn.Forms
                     }
                 }
             }
-            return;
         }
 
         /// <summary>
